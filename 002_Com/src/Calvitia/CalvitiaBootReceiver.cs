@@ -48,7 +48,7 @@ namespace Com.Calvitia {
         }
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public CalvitiaBootReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CalvitiaBootReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass may already have created the Java peer while activation ran. Creating a
             // second one here would orphan the first.

@@ -75,7 +75,7 @@ namespace Com.Calvitia.Models.Cards {
 		}
 #pragma warning restore 0169
 
-		public void OnCardUpdate ()
+		public unsafe void OnCardUpdate ()
 		{
 			const string __id = "onCardUpdate.()V";
 			// There are no arguments, so null is passed instead of an argument array and no

@@ -13,7 +13,7 @@ namespace Com.Calvitia.UI.Inappmessage.Listeners {
 		/// <java-name>
 		/// onPageFinished
 		/// </java-name>
-		[Register ("onPageFinished", "()V", "GetOnPageFinishedHandler:Com.Calvitia.UI.Inappmessage.Listeners.IWebViewClientStateListenerInvoker, GarriniaPlatform.AndroidBinding")]
+		[Register ("onPageFinished", "()V", "GetOnPageFinishedHandler:Com.Calvitia.UI.Inappmessage.Listeners.IWebViewClientStateListenerInvoker, RenreNex.AndroidBinding")]
 		void OnPageFinished ();
 
 	}

@@ -26,19 +26,19 @@ namespace Com.Calvitia.UI.Inappmessage.Views {
 			/// <java-name>
 			/// getMessageCloseButtonView
 			/// </java-name>
-			[Register ("getMessageCloseButtonView", "()Landroid/view/View;", "GetGetMessageCloseButtonViewHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageImmersiveViewInvoker, GarriniaPlatform.AndroidBinding")] get;
+			[Register ("getMessageCloseButtonView", "()Landroid/view/View;", "GetGetMessageCloseButtonViewHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageImmersiveViewInvoker, RenreNex.AndroidBinding")] get;
 		}
 
 		/// <java-name>
 		/// getMessageButtonViews
 		/// </java-name>
-		[Register ("getMessageButtonViews", "(I)Ljava/util/List;", "GetGetMessageButtonViews_IHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageImmersiveViewInvoker, GarriniaPlatform.AndroidBinding")]
+		[Register ("getMessageButtonViews", "(I)Ljava/util/List;", "GetGetMessageButtonViews_IHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageImmersiveViewInvoker, RenreNex.AndroidBinding")]
 		global::System.Collections.Generic.IList<global::Android.Views.View>? GetMessageButtonViews (int p0);
 
 		/// <java-name>
 		/// setupDirectionalNavigation
 		/// </java-name>
-		[Register ("setupDirectionalNavigation", "(I)V", "GetSetupDirectionalNavigation_IHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageImmersiveViewInvoker, GarriniaPlatform.AndroidBinding")]
+		[Register ("setupDirectionalNavigation", "(I)V", "GetSetupDirectionalNavigation_IHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageImmersiveViewInvoker, RenreNex.AndroidBinding")]
 		void SetupDirectionalNavigation (int p0);
 
 	}

@@ -24,7 +24,7 @@ namespace Com.Calvitia.UI.Inappmessage.Views {
 			/// <java-name>
 			/// hasAppliedWindowInsets
 			/// </java-name>
-			[Register ("hasAppliedWindowInsets", "()Z", "GetHasAppliedWindowInsetsHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageViewInvoker, GarriniaPlatform.AndroidBinding")] get;
+			[Register ("hasAppliedWindowInsets", "()Z", "GetHasAppliedWindowInsetsHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageViewInvoker, RenreNex.AndroidBinding")] get;
 		}
 
 		/// <summary>
@@ -35,13 +35,13 @@ namespace Com.Calvitia.UI.Inappmessage.Views {
 			/// <java-name>
 			/// getMessageClickableView
 			/// </java-name>
-			[Register ("getMessageClickableView", "()Landroid/view/View;", "GetGetMessageClickableViewHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageViewInvoker, GarriniaPlatform.AndroidBinding")] get;
+			[Register ("getMessageClickableView", "()Landroid/view/View;", "GetGetMessageClickableViewHandler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageViewInvoker, RenreNex.AndroidBinding")] get;
 		}
 
 		/// <java-name>
 		/// applyWindowInsets
 		/// </java-name>
-		[Register ("applyWindowInsets", "(Landroidx/core/view/WindowInsetsCompat;)V", "GetApplyWindowInsets_Landroidx_core_view_WindowInsetsCompat_Handler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageViewInvoker, GarriniaPlatform.AndroidBinding")]
+		[Register ("applyWindowInsets", "(Landroidx/core/view/WindowInsetsCompat;)V", "GetApplyWindowInsets_Landroidx_core_view_WindowInsetsCompat_Handler:Com.Calvitia.UI.Inappmessage.Views.IInAppMessageViewInvoker, RenreNex.AndroidBinding")]
 		void ApplyWindowInsets (global::AndroidX.Core.View.WindowInsetsCompat? p0);
 
 	}

@@ -1,0 +1,174 @@
+/*
+ * Stand-in of Android.Runtime (Mono.Android): RegisterAttribute, IJavaObject, JNIEnv,
+ * JniHandleOwnership, JNINativeWrapper, JavaList, XAPeerMembers, JValue, InputStreamAdapter.
+ * JNIEnv works on the in-process Java side of JavaVM: one handle per object, so local and
+ * global references are the same handle.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using HostStandIn;
+using Java.Interop;
+
+namespace Android.Runtime {
+
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+	public sealed class RegisterAttribute : Attribute {
+		public RegisterAttribute (string name) { Name = name; }
+		public RegisterAttribute (string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
+		public string Name { get; }
+		public string? Signature { get; set; }
+		public string? Connector { get; set; }
+		public bool DoNotGenerateAcw { get; set; }
+		public int ApiSince { get; set; }
+	}
+
+	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+
+	public interface IJavaObject : IDisposable {
+		IntPtr Handle { get; }
+	}
+
+	public class XAPeerMembers : JniPeerMembers {
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
+	}
+
+	public readonly struct JValue {
+		internal readonly object? Value;
+		public JValue (IntPtr handle) { Value = JavaVM.Get (handle); }
+		public JValue (int value) { Value = value; }
+		public JValue (bool value) { Value = value; }
+		public JValue (long value) { Value = value; }
+		public JValue (IJavaObject? value) { Value = JavaVM.Get (value?.Handle ?? IntPtr.Zero); }
+	}
+
+	public static class JNINativeWrapper {
+		public static Delegate CreateDelegate (Delegate dlg) => dlg;
+	}
+
+	public static class JNIEnv {
+		public static IntPtr FindClass (string name)
+		{
+			var c = JavaVM.Class (name);
+			var k = (JavaObject?) c.StaticFields.GetValueOrDefault ("<class>");
+			if (k == null) {
+				k = JavaVM.New ("java/lang/Class", name);
+				c.StaticFields ["<class>"] = k;
+			}
+			return k.Handle;
+		}
+
+		static string ClassOf (IntPtr classRef) => (string) JavaVM.Get (classRef)!.Value!;
+
+		public static IntPtr GetObjectClass (IntPtr handle) => FindClass (JavaVM.Get (handle)!.ClassName);
+		public static string GetClassNameFromInstance (IntPtr handle) => JavaVM.Get (handle)!.ClassName.Replace ('/', '.');
+		public static bool IsInstanceOf (IntPtr handle, IntPtr classRef) => JavaVM.IsInstanceOf (JavaVM.Get (handle)!, ClassOf (classRef));
+		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
+		public static void DeleteGlobalRef (IntPtr handle) { }
+		public static void DeleteLocalRef (IntPtr handle) { }
+
+		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : JavaVM.New ("java/lang/String", text).Handle;
+		public static string? GetString (IntPtr handle, JniHandleOwnership transfer) => JavaVM.Str (JavaVM.Get (handle));
+		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
+
+		public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType)
+		{
+			if (JavaVM.Get (handle) is not { Value: object?[] items })
+				return null;
+			var r = Array.CreateInstance (elementType, items.Length);
+			for (int i = 0; i < items.Length; i++)
+				r.SetValue (items [i] is JavaObject o ? Java.Lang.Object.GetObject (o.Handle, JniHandleOwnership.DoNotTransfer, elementType) : items [i], i);
+			return r;
+		}
+
+		public static IntPtr GetMethodID (IntPtr klass, string name, string sig) => JavaVM.MemberId (ClassOf (klass) + "/" + name, sig);
+		public static IntPtr GetStaticMethodID (IntPtr klass, string name, string sig) => JavaVM.MemberId (ClassOf (klass) + "/" + name, sig);
+		public static IntPtr GetStaticFieldID (IntPtr klass, string name, string sig) => JavaVM.MemberId (ClassOf (klass) + "/" + name, sig);
+
+		public static IntPtr GetStaticObjectField (IntPtr klass, IntPtr fieldId)
+		{
+			var (name, _) = JavaVM.Member (fieldId);
+			name = name.Substring (name.LastIndexOf ('/') + 1);
+			return JavaVM.Class (ClassOf (klass)).StaticFields.TryGetValue (name, out var v) ? JavaVM.Ref (v)
+				: throw new JavaException ("java/lang/NoSuchFieldError", ClassOf (klass) + "." + name);
+		}
+
+		static object? Call (IntPtr self, string className, IntPtr methodId, JValue[] args)
+		{
+			var (name, sig) = JavaVM.Member (methodId);
+			name = name.Substring (name.LastIndexOf ('/') + 1);
+			return JavaVM.Invoke (JavaVM.Get (self), className, name + "." + sig, args.Select (a => a.Value).ToArray ());
+		}
+
+		public static IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr methodId, params JValue[] args) => JavaVM.Ref (Call (IntPtr.Zero, ClassOf (klass), methodId, args));
+		public static IntPtr CallObjectMethod (IntPtr self, IntPtr methodId, params JValue[] args) => JavaVM.Ref (Call (self, "", methodId, args));
+		public static int CallIntMethod (IntPtr self, IntPtr methodId, params JValue[] args) => (int) Call (self, "", methodId, args)!;
+		public static void CallVoidMethod (IntPtr self, IntPtr methodId, params JValue[] args) => Call (self, "", methodId, args);
+
+		public static IntPtr StartCreateInstance (string jniClassName, string sig, params JValue[] args) => JavaVM.New (jniClassName).Handle;
+		public static void FinishCreateInstance (IntPtr handle, string sig, params JValue[] args) { }
+	}
+
+	/// <summary>A Java list whose elements live on the Java side.</summary>
+	public class JavaList : Java.Lang.Object, IList {
+		internal List<object?> Items => (List<object?>) (JavaVM.Get (Handle)!.Value ??= new List<object?> ());
+		public JavaList () : base (JavaVM.New ("java/util/ArrayList", new List<object?> ()).Handle, JniHandleOwnership.DoNotTransfer) { }
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static IList? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList (handle, transfer);
+		public static IntPtr ToLocalJniHandle (IList? items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			if (items is JavaList j)
+				return j.Handle;
+			return JavaVM.New ("java/util/ArrayList", items.Cast<object?> ().Select (ToJava).ToList ()).Handle;
+		}
+
+		internal static object? ToJava (object? v) => v is Java.Lang.Object o ? JavaVM.Get (o.Handle) : v is string s ? JavaVM.New ("java/lang/String", s) : v;
+		internal static object? FromJava (object? v, Type t) => v is JavaObject o ? Java.Lang.Object.GetObject (o.Handle, JniHandleOwnership.DoNotTransfer, t) : v;
+
+		public object? this [int index] { get => FromJava (Items [index], typeof (Java.Lang.Object)); set => Items [index] = ToJava (value); }
+		public bool IsFixedSize => false;
+		public bool IsReadOnly => false;
+		public int Count => Items.Count;
+		public bool IsSynchronized => false;
+		public object SyncRoot => this;
+		public int Add (object? value) { Items.Add (ToJava (value)); return Items.Count - 1; }
+		public void Clear () => Items.Clear ();
+		public bool Contains (object? value) => IndexOf (value) >= 0;
+		public int IndexOf (object? value) => Items.IndexOf (ToJava (value));
+		public void Insert (int index, object? value) => Items.Insert (index, ToJava (value));
+		public void Remove (object? value) => Items.Remove (ToJava (value));
+		public void RemoveAt (int index) => Items.RemoveAt (index);
+		public void CopyTo (Array array, int index) { foreach (var v in this) array.SetValue (v, index++); }
+		public IEnumerator GetEnumerator () { for (int i = 0; i < Count; i++) yield return this [i]; }
+	}
+
+	public class JavaList<T> : JavaList, IList<T> {
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public static new IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
+		public static IntPtr ToLocalJniHandle (IList<T>? items) => JavaList.ToLocalJniHandle (items == null ? null : items as IList ?? items.ToList ());
+
+		public new T this [int index] { get => (T) FromJava (Items [index], typeof (T))!; set => Items [index] = ToJava (value); }
+		public void Add (T item) => Items.Add (ToJava (item));
+		public bool Contains (T item) => Items.Contains (ToJava (item));
+		public void CopyTo (T [] array, int index) { foreach (var v in this) array [index++] = v; }
+		public int IndexOf (T item) => Items.IndexOf (ToJava (item));
+		public void Insert (int index, T item) => Items.Insert (index, ToJava (item));
+		public bool Remove (T item) => Items.Remove (ToJava (item));
+		public new IEnumerator<T> GetEnumerator () { for (int i = 0; i < Count; i++) yield return this [i]; }
+	}
+
+	public static class InputStreamAdapter {
+		public static IntPtr ToLocalJniHandle (System.IO.Stream? stream)
+		{
+			if (stream == null)
+				return IntPtr.Zero;
+			var bytes = new System.IO.MemoryStream ();
+			stream.CopyTo (bytes);
+			return JavaVM.New ("java/io/InputStream", bytes.ToArray ()).Handle;
+		}
+	}
+}
