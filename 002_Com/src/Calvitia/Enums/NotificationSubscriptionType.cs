@@ -88,7 +88,7 @@ namespace Com.Calvitia.Enums
 		/// <para>Returns the key as a String</para>
 		/// </summary>
 		/// <java-name>getKey</java-name>
-		public string? Key {
+		public unsafe string? Key {
 			[Register ("getKey", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getKey.()Ljava/lang/String;";
@@ -102,7 +102,7 @@ namespace Com.Calvitia.Enums
 
 		/// <java-name>forJsonPut</java-name>
 		[Register ("forJsonPut", "()Ljava/lang/String;", "")]
-		public string ForJsonPut ()
+		public unsafe string ForJsonPut ()
 		{
 			const string __id = "forJsonPut.()Ljava/lang/String;";
 			// The abstract call dispatches on the constant's runtime class, so whichever

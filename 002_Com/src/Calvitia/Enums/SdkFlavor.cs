@@ -131,7 +131,7 @@ namespace Com.Calvitia.Enums
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calvitia.enums']/enum[@name='SdkFlavor']/method[@name='forJsonPut' and count(parameter)=0]"
 		[Register ("forJsonPut", "()Ljava/lang/String;", "")]
-		public string ForJsonPut ()
+		public unsafe string ForJsonPut ()
 		{
 			const string __id = "forJsonPut.()Ljava/lang/String;";
 			// Dispatches virtually on the constant's runtime class. The returned Java string is

@@ -140,7 +140,7 @@ namespace Com.Calvitia.Models {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calvitia.models']/interface[@name='ICalvitiaLocation']/method[@name='getAccuracy' and count(parameter)=0]"
 		[Register ("getAccuracy", "()Ljava/lang/Double;", "GetGetAccuracyHandler:Com.Calvitia.Models.ICalvitiaLocationInvoker, RenreNex.AndroidCore")]
-		public global::Java.Lang.Double? Accuracy {
+		public unsafe global::Java.Lang.Double? Accuracy {
 			get {
 				const string __id = "getAccuracy.()Ljava/lang/Double;";
 				// GetObject takes over the returned reference with TransferLocalRef; a Java null
@@ -151,7 +151,7 @@ namespace Com.Calvitia.Models {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calvitia.models']/interface[@name='ICalvitiaLocation']/method[@name='getAltitude' and count(parameter)=0]"
 		[Register ("getAltitude", "()Ljava/lang/Double;", "GetGetAltitudeHandler:Com.Calvitia.Models.ICalvitiaLocationInvoker, RenreNex.AndroidCore")]
-		public global::Java.Lang.Double? Altitude {
+		public unsafe global::Java.Lang.Double? Altitude {
 			get {
 				const string __id = "getAltitude.()Ljava/lang/Double;";
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -160,7 +160,7 @@ namespace Com.Calvitia.Models {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calvitia.models']/interface[@name='ICalvitiaLocation']/method[@name='getLatitude' and count(parameter)=0]"
 		[Register ("getLatitude", "()D", "GetGetLatitudeHandler:Com.Calvitia.Models.ICalvitiaLocationInvoker, RenreNex.AndroidCore")]
-		public double Latitude {
+		public unsafe double Latitude {
 			get {
 				const string __id = "getLatitude.()D";
 				// InvokeAbstractDoubleMethod returns the primitive directly, so there is no
@@ -171,14 +171,14 @@ namespace Com.Calvitia.Models {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calvitia.models']/interface[@name='ICalvitiaLocation']/method[@name='getLongitude' and count(parameter)=0]"
 		[Register ("getLongitude", "()D", "GetGetLongitudeHandler:Com.Calvitia.Models.ICalvitiaLocationInvoker, RenreNex.AndroidCore")]
-		public double Longitude {
+		public unsafe double Longitude {
 			get {
 				const string __id = "getLongitude.()D";
 				return _members.InstanceMethods.InvokeAbstractDoubleMethod (__id, this, null);
 			}
 		}
 
-		public global::Java.Lang.Object ForJsonPut ()
+		public unsafe global::Java.Lang.Object ForJsonPut ()
 		{
 			const string __id = "forJsonPut.()Ljava/lang/Object;";
 			// Returns whatever object Java's forJsonPut produces, wrapped with TransferLocalRef.

@@ -8,7 +8,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 	/// already exists in the bound library.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/calvitia/models/inappmessage/InAppMessageImmersiveBase", DoNotGenerateAcw=true)]
-	internal class InAppMessageImmersiveBaseInvoker : global::Com.Calvitia.Models.Inappmessage.InAppMessageImmersiveBase, global::Com.Calvitia.Models.Inappmessage.IPutIntoJson {
+	internal class InAppMessageImmersiveBaseInvoker : global::Com.Calvitia.Models.Inappmessage.InAppMessageImmersiveBase, global::Com.Calvitia.Models.IPutIntoJson {
 		/// <summary>
 		/// Made only by the runtime when a Java object of this abstract type has no more specific
 		/// managed wrapper; the handle is owned as transfer says.
