@@ -1,6 +1,6 @@
 /*
  * Stand-in of Android.Runtime (Mono.Android): RegisterAttribute, IJavaObject, JNIEnv,
- * JniHandleOwnership, JNINativeWrapper, JavaList, XAPeerMembers, JValue, InputStreamAdapter.
+ * JniHandleOwnership, JNINativeWrapper, JavaList, JavaDictionary, XAPeerMembers, JValue, InputStreamAdapter.
  * JNIEnv works on the in-process Java side of JavaVM: one handle per object, so local and
  * global references are the same handle.
  */
@@ -90,6 +90,7 @@ namespace Android.Runtime {
 		{
 			var (name, _) = JavaVM.Member (fieldId);
 			name = name.Substring (name.LastIndexOf ('/') + 1);
+			JavaVM.Bound (ClassOf (klass));
 			return JavaVM.Class (ClassOf (klass)).StaticFields.TryGetValue (name, out var v) ? JavaVM.Ref (v)
 				: throw new JavaException ("java/lang/NoSuchFieldError", ClassOf (klass) + "." + name);
 		}
@@ -159,6 +160,47 @@ namespace Android.Runtime {
 		public void Insert (int index, T item) => Items.Insert (index, ToJava (item));
 		public bool Remove (T item) => Items.Remove (ToJava (item));
 		public new IEnumerator<T> GetEnumerator () { for (int i = 0; i < Count; i++) yield return this [i]; }
+	}
+
+	/// <summary>A Java map whose entries live on the Java side.</summary>
+	public class JavaDictionary<K, V> : Java.Lang.Object, IDictionary<K, V> {
+		Dictionary<object, object?> Map => (Dictionary<object, object?>) (JavaVM.Get (Handle)!.Value ??= new Dictionary<object, object?> ());
+		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static IDictionary<K, V>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaDictionary<K, V> (handle, transfer);
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V>? items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			if (items is JavaDictionary<K, V> j)
+				return j.Handle;
+			return JavaVM.New ("java/util/HashMap", items.ToDictionary (e => Key (e.Key), e => JavaList.ToJava (e.Value))).Handle;
+		}
+
+		static object Key (K key) => key is string s ? s : JavaList.ToJava (key)!;
+		static K FromKey (object k) => k is string s ? (K) (object) s : (K) JavaList.FromJava (k, typeof (K))!;
+
+		public V this [K key] { get => (V) JavaList.FromJava (Map [Key (key)], typeof (V))!; set => Map [Key (key)] = JavaList.ToJava (value); }
+		public ICollection<K> Keys => Map.Keys.Select (FromKey).ToList ();
+		public ICollection<V> Values => Keys.Select (k => this [k]).ToList ();
+		public int Count => Map.Count;
+		public bool IsReadOnly => false;
+		public void Add (K key, V value) => Map.Add (Key (key), JavaList.ToJava (value));
+		public void Add (KeyValuePair<K, V> item) => Add (item.Key, item.Value);
+		public void Clear () => Map.Clear ();
+		public bool Contains (KeyValuePair<K, V> item) => ContainsKey (item.Key) && Equals (this [item.Key], item.Value);
+		public bool ContainsKey (K key) => Map.ContainsKey (Key (key));
+		public void CopyTo (KeyValuePair<K, V> [] array, int index) { foreach (var e in this) array [index++] = e; }
+		public bool Remove (K key) => Map.Remove (Key (key));
+		public bool Remove (KeyValuePair<K, V> item) => Contains (item) && Remove (item.Key);
+		public bool TryGetValue (K key, out V value)
+		{
+			var found = ContainsKey (key);
+			value = found ? this [key] : default!;
+			return found;
+		}
+		public IEnumerator<KeyValuePair<K, V>> GetEnumerator () => Keys.Select (k => new KeyValuePair<K, V> (k, this [k])).GetEnumerator ();
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 	}
 
 	public static class InputStreamAdapter {

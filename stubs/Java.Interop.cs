@@ -99,8 +99,12 @@ namespace Java.Interop {
 					init (o, args);
 					return new JniObjectReference (o.Handle);
 				}
-			if (args.Length > 0)
-				o.Calls.Add ("<init>(" + string.Join (", ", args.Select (JavaVM.Str)) + ")");
+			// A plain Java class keeps its constructor arguments under the bound parameter names.
+			var ctor = m.ManagedPeerType.GetConstructors (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+				.FirstOrDefault (c => c.GetCustomAttributes (typeof (Android.Runtime.RegisterAttribute), false).Cast<Android.Runtime.RegisterAttribute> ().Any (r => r.Signature == constructorSignature));
+			var names = ctor?.GetParameters ().Select (p => p.Name!).ToArray ();
+			for (int i = 0; i < args.Length; i++)
+				o [names != null && names.Length == args.Length ? names [i] : "arg" + i] = args [i];
 			return new JniObjectReference (o.Handle);
 		}
 
@@ -161,6 +165,7 @@ namespace Java.Interop {
 		public JniObjectReference GetObjectValue (string id)
 		{
 			var name = id.Substring (0, id.IndexOf ('.'));
+			JavaVM.Bound (m.JniPeerTypeName);
 			return JavaVM.Class (m.JniPeerTypeName).StaticFields.TryGetValue (name, out var v) ? JniPeerMembers.Obj (v)
 				: throw new JavaException ("java/lang/NoSuchFieldError", m.JniPeerTypeName + "." + name);
 		}

@@ -3,7 +3,9 @@
  * A Java object is a class name with its state; a handle maps to one object; a JNI string is a
  * real string. Java classes are plain state unless a class defines a method: a getter returns
  * what its setter or constructor stored, another void call is recorded in Calls, and any other
- * call throws NoSuchMethodError. Where a managed type overrides or implements a member, a
+ * call throws NoSuchMethodError. An enum's constants are the fields that its binding names, in
+ * their order there; its forJsonPut gives its name. The SDK classes that compute something are
+ * defined in SdkJavaSide. Where a managed type overrides or implements a member, a
  * Java-side call reaches it through the type's Register connector and its n_ callback.
  */
 using System;
@@ -39,6 +41,7 @@ namespace HostStandIn {
 		public readonly Dictionary<string, JavaMethod> Methods = new ();
 		public readonly Dictionary<string, object?> StaticFields = new ();
 		public readonly List<JavaObject> EnumConstants = new ();
+		public readonly List<string> Calls = new ();
 		public JavaClass (string name) { Name = name; }
 
 		/// <summary>Defines a method by its JNI id, e.g. "getName.()Ljava/lang/String;" or "&lt;init&gt;.(I)V".</summary>
@@ -68,6 +71,8 @@ namespace HostStandIn {
 		static readonly Dictionary<string, JavaClass> classes = new ();
 		static readonly Dictionary<IntPtr, (string Name, string Sig)> memberIds = new ();
 		static long next = 0x1000;
+
+		static JavaVM () { SdkJavaSide.Define (); }
 
 		public static JavaClass Class (string name)
 		{
@@ -137,6 +142,9 @@ namespace HostStandIn {
 							var c = Class (r.Name);
 							if (c.Super == "java/lang/Object" && t.BaseType?.GetCustomAttribute<RegisterAttribute> (false) is { } sr && sr.Name != r.Name)
 								c.Super = sr.Name;
+							if (t.IsSubclassOf (typeof (Java.Lang.Enum)) && c.EnumConstants.Count == 0)
+								c.Enum (t.GetProperties (BindingFlags.Public | BindingFlags.Static)
+									.Select (p => p.GetCustomAttribute<RegisterAttribute> (false)?.Name).OfType<string> ().ToArray ());
 							foreach (var i in t.GetInterfaces ())
 								if (i.GetCustomAttribute<RegisterAttribute> (false) is { } ir && !c.Interfaces.Contains (ir.Name))
 									c.Interfaces.Add (ir.Name);
@@ -224,13 +232,13 @@ namespace HostStandIn {
 				if (name == "toString")
 					return self ["name"] ?? self.ToString ();
 				if (name == "forJsonPut" && self ["name"] is string en)
-					return en.ToLowerInvariant ();
+					return en;
 			} else if (args.Length == 1 && name.StartsWith ("set") && name.Length > 3) {
 				self [char.ToLowerInvariant (name [3]) + name.Substring (4)] = args [0];
 				return sig.EndsWith (")V") ? null : self;
 			}
-			if (self != null && sig.EndsWith (")V")) {
-				self.Calls.Add (name + "(" + string.Join (", ", args.Select (a => Str (a) ?? "null")) + ")");
+			if (sig.EndsWith (")V")) {
+				(self?.Calls ?? cls.Calls).Add (name + "(" + string.Join (", ", args.Select (a => Str (a) ?? "null")) + ")");
 				return null;
 			}
 			throw new JavaException ("java/lang/NoSuchMethodError", (self?.ClassName ?? className) + "." + id);

@@ -766,7 +766,6 @@ namespace Com.Garrinia.Models.Push
                 return JNIEnv.NewString (__this.Deeplink);
             }
 
-            static Delegate cb_setDeeplink_Ljava_lang_String_;
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.garrinia.models.push']/class[@name='CalvitiaNotificationPayload.PushStoryPage']/field[@name='mStoryPageId']"
             [Register("mStoryPageId")]
