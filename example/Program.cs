@@ -25,6 +25,18 @@ JavaVM.Call (JavaVM.Get (mine.Handle)!, "onReceive", "(Landroid/content/Context;
 var subscriber = new Subscriber ();
 JavaVM.Call (JavaVM.Get (subscriber.Handle)!, "trigger", "(Ljava/lang/Object;)V", JavaVM.New ("java/lang/String", "event for " + action));
 
+// The host hands the SDK's facade; the app changes the user and logs an event with properties.
+var sdkHandle = HostStandIn.JavaVM.Ref (JavaVM.Invoke (null, "com/garrinia/Garrinia", "getInstance.(Landroid/content/Context;)Lcom/garrinia/Garrinia;", new object? [] { JavaVM.Get (context.Handle) }));
+var sdk = Java.Lang.Object.GetObject<Com.Garrinia.IGarrinia> (sdkHandle, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+sdk.ChangeUser ("user-for-" + action);
+sdk.LogCustomEvent ("app_started", new Com.Garrinia.Models.Outgoing.GarriniaProperties ().AddProperty ("action", action));
+Console.WriteLine ("Current user: " + sdk.CurrentUser.UserId);
+Console.WriteLine ("SDK got: " + string.Join ("; ", JavaVM.Get (sdk.Handle)!.Calls));
+
+// The SDK's date utility formats a date it made.
+var date = Com.Calvitia.Support.DateTimeUtils.CreateDate (2024, 1, 29);
+Console.WriteLine ("Formatted date: " + Com.Calvitia.Support.DateTimeUtils.FormatDate (date, Com.Calvitia.Enums.CalvitiaDateFormat.ValueOf ("SHORT")));
+
 class AppBootReceiver : CalvitiaBootReceiver {
 	public override void OnReceive (Context? context, Intent? intent) => Console.WriteLine ("App receiver got action: " + intent?.GetStringExtra ("action"));
 }

@@ -35,12 +35,15 @@ namespace Android.Runtime {
 	}
 
 	public readonly struct JValue {
-		internal readonly object? Value;
-		public JValue (IntPtr handle) { Value = JavaVM.Get (handle); }
-		public JValue (int value) { Value = value; }
-		public JValue (bool value) { Value = value; }
-		public JValue (long value) { Value = value; }
-		public JValue (IJavaObject? value) { Value = JavaVM.Get (value?.Handle ?? IntPtr.Zero); }
+		readonly long l; readonly IntPtr h;
+		public JValue (IntPtr handle) { h = handle; l = 0; }
+		public JValue (int value) { l = value; h = IntPtr.Zero; }
+		public JValue (bool value) { l = value ? 1 : 0; h = IntPtr.Zero; }
+		public JValue (long value) { l = value; h = IntPtr.Zero; }
+		public JValue (IJavaObject? value) { h = value?.Handle ?? IntPtr.Zero; l = 0; }
+		internal object? ToJava (string type) => type [0] switch {
+			'Z' => l != 0, 'I' => (int) l, 'J' => l, _ => JavaVM.Get (h),
+		};
 	}
 
 	public static class JNINativeWrapper {
@@ -48,6 +51,8 @@ namespace Android.Runtime {
 	}
 
 	public static class JNIEnv {
+		public static IntPtr FindClass (string name, ref IntPtr cached) => cached = cached != IntPtr.Zero ? cached : FindClass (name);
+
 		public static IntPtr FindClass (string name)
 		{
 			var c = JavaVM.Class (name);
@@ -99,13 +104,24 @@ namespace Android.Runtime {
 		{
 			var (name, sig) = JavaVM.Member (methodId);
 			name = name.Substring (name.LastIndexOf ('/') + 1);
-			return JavaVM.Invoke (JavaVM.Get (self), className, name + "." + sig, args.Select (a => a.Value).ToArray ());
+			var types = JavaVM.ParameterTypes (sig);
+			return JavaVM.Invoke (JavaVM.Get (self), className, name + "." + sig, args.Select ((a, i) => a.ToJava (types [i])).ToArray ());
+		}
+
+		static unsafe JValue[] Args (IntPtr methodId, JValue* args)
+		{
+			var r = new JValue [JavaVM.ParameterTypes (JavaVM.Member (methodId).Sig).Length];
+			for (int i = 0; i < r.Length; i++)
+				r [i] = args [i];
+			return r;
 		}
 
 		public static IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr methodId, params JValue[] args) => JavaVM.Ref (Call (IntPtr.Zero, ClassOf (klass), methodId, args));
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr methodId, JValue* args) => CallStaticObjectMethod (klass, methodId, Args (methodId, args));
 		public static IntPtr CallObjectMethod (IntPtr self, IntPtr methodId, params JValue[] args) => JavaVM.Ref (Call (self, "", methodId, args));
 		public static int CallIntMethod (IntPtr self, IntPtr methodId, params JValue[] args) => (int) Call (self, "", methodId, args)!;
 		public static void CallVoidMethod (IntPtr self, IntPtr methodId, params JValue[] args) => Call (self, "", methodId, args);
+		public static unsafe void CallVoidMethod (IntPtr self, IntPtr methodId, JValue* args) => Call (self, "", methodId, Args (methodId, args));
 
 		public static IntPtr StartCreateInstance (string jniClassName, string sig, params JValue[] args) => JavaVM.New (jniClassName).Handle;
 		public static void FinishCreateInstance (IntPtr handle, string sig, params JValue[] args) { }

@@ -109,7 +109,17 @@ namespace HostStandIn {
 			_ => throw new ArgumentException ("not a reference: " + value),
 		};
 
-		public static string? Str (object? value) => value is JavaObject o ? o.Value as string ?? o.ToString () : value?.ToString ();
+		public static string? Str (object? value)
+		{
+			if (value is not JavaObject o)
+				return value?.ToString ();
+			if (o.Value is string s)
+				return s;
+			for (string? c = o.ClassName; c != null; c = Class (c).Super)
+				if (Class (c).Methods.TryGetValue ("toString.()Ljava/lang/String;", out var m))
+					return Str (m (o, Array.Empty<object?> ()));
+			return o.ToString ();
+		}
 
 		internal static IntPtr MemberId (string name, string sig)
 		{

@@ -2,9 +2,11 @@
  * Stand-in of the SDK's Java classes where they compute something from their input; the rest
  * are plain state in JavaVM. Each method is keyed by its JNI id and works on the Java objects of
  * the table: a Kotlin data class gives its components and copies, a payload made from a Bundle
- * of push extras holds those extras as its fields, and the support utilities do their sums.
+ * of push extras holds those extras as its fields, the support utilities do their sums, and the
+ * facade keeps the current user, the push token and an install id made when it is first got.
  */
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 
@@ -62,6 +64,34 @@ namespace HostStandIn {
 				.Method ("getTimeFromEpochInSeconds.(Ljava/util/Date;)J", (s, a) => (long) ((JavaObject) a [0]!).Value! / 1000)
 				.Method ("parseDate.(Ljava/lang/String;" + format + ")Ljava/util/Date;", (s, a) => Date ((long) (DateTime.ParseExact (JavaVM.Str (a [0])!, (string) ((JavaObject) a [1]!) ["pattern"]!, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal) - epoch).TotalMilliseconds))
 				.Method ("isValidTimeZone.(Ljava/lang/String;)Z", (s, a) => TimeZoneInfo.TryFindSystemTimeZoneById (JavaVM.Str (a [0])!, out _));
+
+			// The SDK's facade: one instance per process, made by getInstance as the host hands it.
+			var facade = JavaVM.Class ("com/garrinia/Garrinia");
+			facade.Interfaces.Add ("com/garrinia/IGarrinia");
+			facade
+				.Method ("getInstance.(Landroid/content/Context;)Lcom/garrinia/Garrinia;", (s, a) => {
+					if (facade.StaticFields.GetValueOrDefault ("instance") is JavaObject made)
+						return made;
+					var o = JavaVM.New ("com/garrinia/Garrinia");
+					o ["context"] = a [0];
+					o ["installTrackingId"] = JavaVM.New ("java/lang/String", Guid.NewGuid ().ToString ());
+					return facade.StaticFields ["instance"] = o;
+				})
+				.Method ("changeUser.(Ljava/lang/String;)V", (self, a) => {
+					if (JavaVM.Str (self! ["currentUser"] is JavaObject u ? u ["userId"] : null) != JavaVM.Str (a [0])) {
+						var user = JavaVM.New ("com/garrinia/GarriniaUser");
+						user ["userId"] = a [0];
+						self ["currentUser"] = user;
+					}
+					return null;
+				})
+				.Method ("registerGarriniaPushMessages.(Ljava/lang/String;)V", (self, a) => { self! ["garriniaPushMessageRegistrationId"] = a [0]; return null; });
+			JavaVM.Class ("com/garrinia/models/outgoing/GarriniaProperties")
+				.Method ("addProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/garrinia/models/outgoing/GarriniaProperties;", (self, a) => {
+					self! [JavaVM.Str (a [0])!] = a [1];
+					return self;
+				})
+				.Method ("toString.()Ljava/lang/String;", (self, a) => "{" + string.Join (", ", self!.Fields.Select (f => f.Key + "=" + JavaVM.Str (f.Value))) + "}");
 
 			JavaVM.Class ("com/calvitia/support/CalvitiaImageUtils")
 				.Method ("getPixelsFromDensityAndDp.(II)I", (s, a) => Math.Abs ((int) a [0]! * (int) a [1]! / 160))

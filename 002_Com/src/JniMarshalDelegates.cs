@@ -27,3 +27,8 @@ internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
 internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PPLLLIL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4);
+internal delegate void _JniMarshal_PPLLLI_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, int p3);
+internal delegate void _JniMarshal_PPLLZ_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2);
+internal delegate IntPtr _JniMarshal_PPLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate IntPtr _JniMarshal_PPLLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
