@@ -45,6 +45,15 @@ public class FacadeTests {
 		Assert.Same (loader, sdk.GarriniaImageLoader);
 	}
 
+	[Fact]
+	public void JniEnvEnumsResolveJavaConstants ()
+	{
+		Assert.Same (Com.Garrinia.Enums.Channel.Push, Com.Garrinia.Enums.Channel.ValueOf ("PUSH"));
+		Assert.Equal (new [] { "INAPP_MESSAGE", "NEWS_FEED", "PUSH", "UNKNOWN" }, Array.ConvertAll (Com.Garrinia.Enums.Channel.Values (), c => c.Name ()));
+		Assert.Equal ("NO_BOUNDS", Com.Garrinia.Enums.GarriniaViewBounds.NoBounds.Name ());
+		Assert.Equal ("URI_ACTION_OPEN_WITH_ACTION_VIEW", GarriniaNavigatorIntentFlagPurpose.ValueOf ("URI_ACTION_OPEN_WITH_ACTION_VIEW").Name ());
+	}
+
 	class Navigator : Java.Lang.Object, IGarriniaNavigator {
 		public readonly List<string> Seen = new ();
 		public void GotoNewsFeed (Context p0, Com.Garrinia.UI.Actions.NewsfeedAction p1) => Seen.Add ("feed");
