@@ -119,7 +119,9 @@ namespace Android.Runtime {
 		public static IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr methodId, params JValue[] args) => JavaVM.Ref (Call (IntPtr.Zero, ClassOf (klass), methodId, args));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr methodId, JValue* args) => CallStaticObjectMethod (klass, methodId, Args (methodId, args));
 		public static IntPtr CallObjectMethod (IntPtr self, IntPtr methodId, params JValue[] args) => JavaVM.Ref (Call (self, "", methodId, args));
+		public static unsafe IntPtr CallObjectMethod (IntPtr self, IntPtr methodId, JValue* args) => CallObjectMethod (self, methodId, Args (methodId, args));
 		public static int CallIntMethod (IntPtr self, IntPtr methodId, params JValue[] args) => (int) Call (self, "", methodId, args)!;
+		public static unsafe int CallIntMethod (IntPtr self, IntPtr methodId, JValue* args) => CallIntMethod (self, methodId, Args (methodId, args));
 		public static void CallVoidMethod (IntPtr self, IntPtr methodId, params JValue[] args) => Call (self, "", methodId, args);
 		public static unsafe void CallVoidMethod (IntPtr self, IntPtr methodId, JValue* args) => Call (self, "", methodId, Args (methodId, args));
 

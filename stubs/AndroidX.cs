@@ -141,6 +141,11 @@ namespace AndroidX.RecyclerView.Widget {
 			protected Adapter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		}
 
+		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw=true)]
+		public abstract class ViewHolder : Java.Lang.Object {
+			protected ViewHolder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+
 		[Register ("androidx/recyclerview/widget/RecyclerView$Adapter", DoNotGenerateAcw=true)]
 		internal sealed class AdapterInvoker : Adapter {
 			public AdapterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }

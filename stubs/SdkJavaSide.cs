@@ -3,6 +3,7 @@
  * are plain state in JavaVM. Each method is keyed by its JNI id and works on the Java objects of
  * the table: a Kotlin data class gives its components and copies, a payload made from a Bundle
  * of push extras holds those extras as its fields, the support utilities do their sums, and the
+ * notification utilities fill a builder and a style from a payload, the
  * facade keeps the current user, the push token and an install id made when it is first got.
  */
 using System;
@@ -92,6 +93,25 @@ namespace HostStandIn {
 					return self;
 				})
 				.Method ("toString.()Ljava/lang/String;", (self, a) => "{" + string.Join (", ", self!.Fields.Select (f => f.Key + "=" + JavaVM.Str (f.Value))) + "}");
+
+			// Notification building: the builder and style take what the payload holds.
+			const string builder = "Landroidx/core/app/NotificationCompat$Builder;", payload = "Lcom/garrinia/models/push/CalvitiaNotificationPayload;";
+			JavaVM.Class ("com/calvitia/push/CalvitiaNotificationUtils")
+				.Method ("setContentIfPresent.(" + builder + payload + ")V", (s, a) => {
+					if (((JavaObject) a [1]!) ["contentText"] is JavaObject text)
+						((JavaObject) a [0]!) ["contentText"] = text;
+					return null;
+				})
+				.Method ("getNotificationId.(" + payload + ")I", (s, a) => ((JavaObject) a [0]!) ["customNotificationId"] is JavaObject id ? (int) id.Value! : 0);
+			JavaVM.Class ("com/calvitia/push/CalvitiaNotificationStyleFactory")
+				.Method ("getBigTextNotificationStyle.(" + payload + ")Landroidx/core/app/NotificationCompat$BigTextStyle;", (s, a) => {
+					var p = (JavaObject) a [0]!;
+					var style = JavaVM.New ("androidx/core/app/NotificationCompat$BigTextStyle");
+					style ["bigText"] = p ["contentText"];
+					style ["bigContentTitle"] = p ["bigTitleText"];
+					style ["summaryText"] = p ["bigSummaryText"];
+					return style;
+				});
 
 			JavaVM.Class ("com/calvitia/support/CalvitiaImageUtils")
 				.Method ("getPixelsFromDensityAndDp.(II)I", (s, a) => Math.Abs ((int) a [0]! * (int) a [1]! / 160))

@@ -22,14 +22,19 @@ namespace Com.Calvitia {
 		/// Managed implementations of this interface are called from Java through the n_ callbacks
 		/// in the invoker. Calls made from managed code go through JNI to the Java object.
 		/// </summary>
+		[Register ("createUriActionFromUri", "(Landroid/net/Uri;Landroid/os/Bundle;ZLcom/garrinia/enums/Channel;)Lcom/calvitia/ui/actions/UriAction;", "GetCreateUriActionFromUri_Landroid_net_Uri_Landroid_os_Bundle_ZLcom_garrinia_enums_Channel_Handler:Com.Calvitia.ICalvitiaDeeplinkHandlerInvoker, RenreNex.AndroidBinding")]
 		UriAction CreateUriActionFromUri (Android.Net.Uri? uri, Android.OS.Bundle? extras, bool openInWebView, Channel? channel);
 
+		[Register ("createUriActionFromUrlString", "(Ljava/lang/String;Landroid/os/Bundle;ZLcom/garrinia/enums/Channel;)Lcom/calvitia/ui/actions/UriAction;", "GetCreateUriActionFromUrlString_Ljava_lang_String_Landroid_os_Bundle_ZLcom_garrinia_enums_Channel_Handler:Com.Calvitia.ICalvitiaDeeplinkHandlerInvoker, RenreNex.AndroidBinding")]
 		UriAction CreateUriActionFromUrlString (string? url, Android.OS.Bundle? extras, bool openInWebView, Channel? channel);
 
+		[Register ("getIntentFlags", "(Lcom/calvitia/ICalvitiaDeeplinkHandler$IntentFlagPurpose;)I", "GetGetIntentFlags_Lcom_calvitia_ICalvitiaDeeplinkHandler_IntentFlagPurpose_Handler:Com.Calvitia.ICalvitiaDeeplinkHandlerInvoker, RenreNex.AndroidBinding")]
 		int GetIntentFlags (CalvitiaDeeplinkHandlerIntentFlagPurpose? intentFlagPurpose);
 
+		[Register ("gotoNewsFeed", "(Landroid/content/Context;Lcom/calvitia/ui/actions/NewsfeedAction;)V", "GetGotoNewsFeed_Landroid_content_Context_Lcom_calvitia_ui_actions_NewsfeedAction_Handler:Com.Calvitia.ICalvitiaDeeplinkHandlerInvoker, RenreNex.AndroidBinding")]
 		void GotoNewsFeed (Android.Content.Context? context, NewsfeedAction? newsfeedAction);
 
+		[Register ("gotoUri", "(Landroid/content/Context;Lcom/calvitia/ui/actions/UriAction;)V", "GetGotoUri_Landroid_content_Context_Lcom_calvitia_ui_actions_UriAction_Handler:Com.Calvitia.ICalvitiaDeeplinkHandlerInvoker, RenreNex.AndroidBinding")]
 		void GotoUri (Android.Content.Context? context, UriAction? uriAction);
 
 	}

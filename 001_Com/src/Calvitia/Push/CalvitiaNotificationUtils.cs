@@ -111,7 +111,7 @@ namespace Com.Calvitia.Push
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.calvitia.push']/class[@name='CalvitiaNotificationUtils']/field[@name='activeNotificationFactory']"
-		public static unsafe global::Com.Calvitia.ICalvitiaNotificationFactory ActiveNotificationFactory {
+		public static unsafe global::Com.Garrinia.IGarriniaNotificationFactory ActiveNotificationFactory {
 			// The getter is registered with the Java getter name and signature, so the property
 			// reads the Java accessor rather than the field itself.
 			[Register ("getActiveNotificationFactory", "()Lcom/calvitia/ICalvitiaNotificationFactory;", "")]
@@ -122,7 +122,7 @@ namespace Com.Calvitia.Push
 					// The returned handle may refer to any Java class that implements the
 					// interface. The lookup reuses an existing managed peer for that object or
 					// creates one, and releases the local reference either way.
-					return global::Java.Lang.Object.GetObject<global::Com.Calvitia.ICalvitiaNotificationFactory> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.IGarriniaNotificationFactory> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
