@@ -176,4 +176,27 @@ namespace Com.Calvitia.Enums.Inappmessage {
 		{
 		}
 	}
+
+	/// <summary>How a message image is cropped.</summary>
+	[Register ("com/calvitia/enums/inappmessage/CropType", DoNotGenerateAcw=true)]
+	public sealed class CropType : global::Java.Lang.Enum {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/calvitia/enums/inappmessage/CropType", typeof (CropType));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal CropType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
 }

@@ -225,7 +225,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return JNIEnv.ToLocalJniHandle (__this.Activity);
 		}
 	
-		public virtual global::Android.App.Activity Activity {
+		public virtual unsafe global::Android.App.Activity Activity {
 			// The name and JNI signature must match the Java getter exactly, because the method is
 			// looked up by them at call time.
 			[Register ("getActivity", "()Landroid/app/Activity;", "GetGetActivityHandler")]
@@ -263,7 +263,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return JNIEnv.ToLocalJniHandle (__this.ApplicationContext);
 		}
 	
-		public virtual global::Android.Content.Context ApplicationContext {
+		public virtual unsafe global::Android.Content.Context ApplicationContext {
 			[Register ("getApplicationContext", "()Landroid/content/Context;", "GetGetApplicationContextHandler")]
 			get {
 				const string __id = "getApplicationContext.()Landroid/content/Context;";
@@ -292,7 +292,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return JNIEnv.ToLocalJniHandle (__this.ControlInAppMessageManagerListener);
 		}
 	
-		public virtual global::Com.Calvitia.UI.Inappmessage.Listeners.IInAppMessageManagerListener ControlInAppMessageManagerListener {
+		public virtual unsafe global::Com.Calvitia.UI.Inappmessage.Listeners.IInAppMessageManagerListener ControlInAppMessageManagerListener {
 			[Register ("getControlInAppMessageManagerListener", "()Lcom/calvitia/ui/inappmessage/listeners/IInAppMessageManagerListener;", "GetGetControlInAppMessageManagerListenerHandler")]
 			get {
 				const string __id = "getControlInAppMessageManagerListener.()Lcom/calvitia/ui/inappmessage/listeners/IInAppMessageManagerListener;";
@@ -324,7 +324,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return __this.DoesBackButtonDismissInAppMessageView;
 		}
 	
-		public virtual bool DoesBackButtonDismissInAppMessageView {
+		public virtual unsafe bool DoesBackButtonDismissInAppMessageView {
 			[Register ("getDoesBackButtonDismissInAppMessageView", "()Z", "GetGetDoesBackButtonDismissInAppMessageViewHandler")]
 			get {
 				const string __id = "getDoesBackButtonDismissInAppMessageView.()Z";
@@ -352,7 +352,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return __this.DoesClickOutsideModalViewDismissInAppMessageView;
 		}
 	
-		public virtual bool DoesClickOutsideModalViewDismissInAppMessageView {
+		public virtual unsafe bool DoesClickOutsideModalViewDismissInAppMessageView {
 			[Register ("getDoesClickOutsideModalViewDismissInAppMessageView", "()Z", "GetGetDoesClickOutsideModalViewDismissInAppMessageViewHandler")]
 			get {
 				const string __id = "getDoesClickOutsideModalViewDismissInAppMessageView.()Z";
@@ -381,7 +381,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return JNIEnv.ToLocalJniHandle (__this.HtmlInAppMessageActionListener);
 		}
 	
-		public virtual global::Com.Calvitia.UI.Inappmessage.Listeners.IHtmlInAppMessageActionListener HtmlInAppMessageActionListener {
+		public virtual unsafe global::Com.Calvitia.UI.Inappmessage.Listeners.IHtmlInAppMessageActionListener HtmlInAppMessageActionListener {
 			[Register ("getHtmlInAppMessageActionListener", "()Lcom/calvitia/ui/inappmessage/listeners/IHtmlInAppMessageActionListener;", "GetGetHtmlInAppMessageActionListenerHandler")]
 			get {
 				const string __id = "getHtmlInAppMessageActionListener.()Lcom/calvitia/ui/inappmessage/listeners/IHtmlInAppMessageActionListener;";
@@ -411,7 +411,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return JNIEnv.ToLocalJniHandle (__this.InAppMessageAnimationFactory);
 		}
 	
-		public virtual global::Com.Calvitia.UI.Inappmessage.IInAppMessageAnimationFactory InAppMessageAnimationFactory {
+		public virtual unsafe global::Com.Calvitia.UI.Inappmessage.IInAppMessageAnimationFactory InAppMessageAnimationFactory {
 			[Register ("getInAppMessageAnimationFactory", "()Lcom/calvitia/ui/inappmessage/IInAppMessageAnimationFactory;", "GetGetInAppMessageAnimationFactoryHandler")]
 			get {
 				const string __id = "getInAppMessageAnimationFactory.()Lcom/calvitia/ui/inappmessage/IInAppMessageAnimationFactory;";
@@ -439,7 +439,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return JNIEnv.ToLocalJniHandle (__this.InAppMessageManagerListener);
 		}
 	
-		public virtual global::Com.Calvitia.UI.Inappmessage.Listeners.IInAppMessageManagerListener InAppMessageManagerListener {
+		public virtual unsafe global::Com.Calvitia.UI.Inappmessage.Listeners.IInAppMessageManagerListener InAppMessageManagerListener {
 			[Register ("getInAppMessageManagerListener", "()Lcom/calvitia/ui/inappmessage/listeners/IInAppMessageManagerListener;", "GetGetInAppMessageManagerListenerHandler")]
 			get {
 				const string __id = "getInAppMessageManagerListener.()Lcom/calvitia/ui/inappmessage/listeners/IInAppMessageManagerListener;";
@@ -467,7 +467,7 @@ namespace Com.Calvitia.UI.Inappmessage {
 			return JNIEnv.ToLocalJniHandle (__this.InAppMessageViewWrapperFactory);
 		}
 	
-		public virtual global::Com.Calvitia.UI.Inappmessage.IInAppMessageViewWrapperFactory InAppMessageViewWrapperFactory {
+		public virtual unsafe global::Com.Calvitia.UI.Inappmessage.IInAppMessageViewWrapperFactory InAppMessageViewWrapperFactory {
 			[Register ("getInAppMessageViewWrapperFactory", "()Lcom/calvitia/ui/inappmessage/IInAppMessageViewWrapperFactory;", "GetGetInAppMessageViewWrapperFactoryHandler")]
 			get {
 				const string __id = "getInAppMessageViewWrapperFactory.()Lcom/calvitia/ui/inappmessage/IInAppMessageViewWrapperFactory;";

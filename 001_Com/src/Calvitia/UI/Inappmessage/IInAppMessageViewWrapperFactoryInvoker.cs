@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -10,12 +10,27 @@ using Java.Interop;
 
 namespace Com.Calvitia.Models.Inappmessage {
 
-	[Register ("com/calvitia/models/inappmessage/IInAppMessage", "", "")]
+	[Register ("com/calvitia/models/inappmessage/IInAppMessage", "", "Com.Calvitia.Models.Inappmessage.IInAppMessageInvoker")]
 	public interface IInAppMessage : global::Com.Calvitia.Models.IPutIntoJson {
 	}
 
-	[Register ("com/calvitia/models/inappmessage/IInAppMessageImmersive", "", "")]
+	[Register ("com/calvitia/models/inappmessage/IInAppMessageImmersive", "", "Com.Calvitia.Models.Inappmessage.IInAppMessageImmersiveInvoker")]
 	public interface IInAppMessageImmersive : IInAppMessage {
+	}
+
+
+	[Register ("com/calvitia/models/inappmessage/IInAppMessage", DoNotGenerateAcw=true)]
+	internal class IInAppMessageInvoker : global::Com.Calvitia.Models.IPutIntoJsonInvoker, IInAppMessage {
+		public IInAppMessageInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+
+	[Register ("com/calvitia/models/inappmessage/IInAppMessageImmersive", DoNotGenerateAcw=true)]
+	internal class IInAppMessageImmersiveInvoker : global::Com.Calvitia.Models.IPutIntoJsonInvoker, IInAppMessageImmersive {
+		public IInAppMessageImmersiveInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 
 	[Register ("com/calvitia/models/inappmessage/MessageButton", DoNotGenerateAcw=true)]

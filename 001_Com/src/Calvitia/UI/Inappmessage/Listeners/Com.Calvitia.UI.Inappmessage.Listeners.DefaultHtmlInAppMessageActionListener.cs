@@ -77,7 +77,7 @@ namespace Com.Calvitia.UI.Inappmessage.Listeners {
 		/// second Java object for one wrapper.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DefaultHtmlInAppMessageActionListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DefaultHtmlInAppMessageActionListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

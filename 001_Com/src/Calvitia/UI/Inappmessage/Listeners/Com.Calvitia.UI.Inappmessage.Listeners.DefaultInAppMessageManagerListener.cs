@@ -56,7 +56,7 @@ namespace Com.Calvitia.UI.Inappmessage.Listeners {
 		/// constructor, in that order.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DefaultInAppMessageManagerListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DefaultInAppMessageManagerListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -6,7 +6,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.Garrinia.UI.Inappmessage.Listeners {
+namespace Com.Calvitia.UI.Inappmessage.Listeners {
 
 	[global::Android.Runtime.Register ("mono/com/garrinia/ui/inappmessage/listeners/IWebViewClientStateListenerImplementor")]
 	internal sealed class IWebViewClientStateListenerImplementor : Java.Lang.Object, IWebViewClientStateListener {
