@@ -969,10 +969,11 @@ namespace Com.Garrinia.UI.Inappmessage {
 			set {
 				var __i = ImplBeforeInAppMessageDisplayed;
 				if (__i == null) {
-					// The new implementor is bound to this manager. Only the weak reference below
-					// holds it.
+					// The new implementor is bound to this manager and handed to Java as its
+					// manager listener; here it is held only by the weak reference below.
 					__i = new global::Com.Garrinia.UI.Inappmessage.Listeners.IInAppMessageManagerListenerImplementor (this);
 					ImplBeforeInAppMessageDisplayed = __i;
+					SetCustomInAppMessageManagerListener (__i);
 				}
 				// This replaces any earlier handler, because delegates are assigned, not combined.
 				__i.BeforeInAppMessageDisplayedHandler = value;
