@@ -123,6 +123,7 @@ namespace Java.Interop {
 		public unsafe int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Run (id, self, args)!;
 		public unsafe int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Run (id, self, args)!;
 		public unsafe long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Run (id, self, args)!;
+		public unsafe long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Run (id, self, args)!;
 		public unsafe double InvokeAbstractDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (double) Run (id, self, args)!;
 	}
 

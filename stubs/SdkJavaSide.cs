@@ -4,7 +4,9 @@
  * the table: a Kotlin data class gives its components and copies, a payload made from a Bundle
  * of push extras holds those extras as its fields, the support utilities do their sums, and the
  * notification utilities fill a builder and a style from a payload, the
- * facade keeps the current user, the push token and an install id made when it is first got.
+ * facade keeps the current user, the push token and an install id made when it is first got;
+ * the in-app message manager, view wrapper, HTML view and preparer do their small part of showing
+ * a message.
  */
 using System;
 using System.Collections.Generic;
@@ -121,6 +123,93 @@ namespace HostStandIn {
 					while (w / (size * 2) >= (int) a [1]! && h / (size * 2) >= (int) a [2]!)
 						size *= 2;
 					return size;
+				});
+
+			// In-app messages: the manager keeps the activity it is registered with and a stack of
+			// messages; the default view wrapper puts its view into the activity's content and takes
+			// it out again, telling its lifecycle listener before and after; an HTML view loads its
+			// content into its web view, which then reports the page finished; the preparer fetches
+			// a message's remote image before the message is shown.
+			var manager = JavaVM.Class ("com/calvitia/ui/inappmessage/CalvitiaInAppMessageManager");
+			manager
+				.Method ("getInstance.()Lcom/calvitia/ui/inappmessage/CalvitiaInAppMessageManager;", (s, a) =>
+					manager.StaticFields.GetValueOrDefault ("instance") ?? (manager.StaticFields ["instance"] = JavaVM.New (manager.Name)))
+				.Method ("registerInAppMessageManager.(Landroid/app/Activity;)V", (self, a) => { self! ["activity"] = a [0]; return null; })
+				.Method ("unregisterInAppMessageManager.(Landroid/app/Activity;)V", (self, a) => {
+					if (self! ["activity"] == a [0])
+						self ["activity"] = null;
+					return null;
+				})
+				.Method ("isActivitySet.()Ljava/lang/Boolean;", (self, a) => JavaVM.New ("java/lang/Boolean", self! ["activity"] != null))
+				.Method ("addInAppMessage.(Lcom/calvitia/models/inappmessage/IInAppMessage;)V", (self, a) => {
+					var stack = (JavaObject) (self! ["inAppMessageStack"] ??= JavaVM.New ("java/util/Stack", new List<object?> ()));
+					((List<object?>) stack.Value!).Add (a [0]);
+					return null;
+				});
+
+			const string view = "Landroid/view/View;", message = "Lcom/garrinia/models/IInAppMessage;";
+			const string wrapperArgs = "(" + view + message + "Lcom/garrinia/ui/inappmessage/listeners/IInAppMessageViewLifecycleListener;Lcom/garrinia/configuration/GarriniaConfigurationProvider;Landroid/view/animation/Animation;Landroid/view/animation/Animation;" + view + ")";
+			var fields = new [] { "mInAppMessageView", "mInAppMessage", "mInAppMessageViewLifecycleListener", "mGarriniaConfigurationProvider", "mOpeningAnimation", "mClosingAnimation", "mClickableInAppMessageView" };
+			Func<JavaObject, object?[], JavaObject> fill = (w, a) => {
+				for (int i = 0; i < fields.Length; i++)
+					w [fields [i]] = a [i];
+				return w;
+			};
+			Action<JavaObject, string, bool> tell = (w, name, withView) => {
+				if (w ["mInAppMessageViewLifecycleListener"] is JavaObject listener) {
+					if (withView)
+						JavaVM.Call (listener, name, "(" + view + message + ")V", w ["mInAppMessageView"], w ["mInAppMessage"]);
+					else
+						JavaVM.Call (listener, name, "(" + message + ")V", w ["mInAppMessage"]);
+				}
+			};
+			const string wrapper = "com/garrinia/ui/inappmessage/DefaultInAppMessageViewWrapper";
+			JavaVM.Class (wrapper)
+				.Method ("<init>." + wrapperArgs + "V", (self, a) => { fill (self!, a); return null; })
+				.Method ("getInAppMessage.()" + message, (self, a) => self! ["mInAppMessage"])
+				.Method ("getInAppMessageView.()" + view, (self, a) => self! ["mInAppMessageView"])
+				.Method ("getIsAnimatingClose.()Z", (self, a) => self! ["mIsAnimatingClose"] ?? false)
+				.Method ("open.(Landroid/app/Activity;)V", (self, a) => {
+					var content = (JavaObject) (((JavaObject) a [0]!) ["content"] ??= JavaVM.New ("android/view/ViewGroup", new List<object?> ()));
+					tell (self!, "beforeOpened", true);
+					((List<object?>) content.Value!).Add (self ["mInAppMessageView"]);
+					self ["parent"] = content;
+					tell (self, "afterOpened", true);
+					return null;
+				})
+				.Method ("close.()V", (self, a) => {
+					self! ["mIsAnimatingClose"] = true;
+					tell (self, "beforeClosed", true);
+					if (self ["parent"] is JavaObject parent)
+						((List<object?>) parent.Value!).Remove (self ["mInAppMessageView"]);
+					self ["parent"] = null;
+					self ["mIsAnimatingClose"] = false;
+					tell (self, "afterClosed", false);
+					return null;
+				});
+			JavaVM.Class ("com/garrinia/ui/inappmessage/factories/GarriniaInAppMessageViewWrapperFactory")
+				.Method ("createInAppMessageViewWrapper." + wrapperArgs + "Lcom/garrinia/ui/inappmessage/IInAppMessageViewWrapper;", (s, a) => fill (JavaVM.New (wrapper), a));
+
+			Func<JavaObject, object?, object?, object?> load = (html, body, baseUrl) => {
+				var web = (JavaObject) (html ["mMessageWebView"] ??= JavaVM.New ("android/webkit/WebView"));
+				web ["html"] = body;
+				web ["baseUrl"] = baseUrl;
+				if (html ["htmlPageFinishedListener"] is JavaObject listener)
+					JavaVM.Call (listener, "onPageFinished", "()V");
+				return null;
+			};
+			JavaVM.Class ("com/calvitia/ui/inappmessage/views/InAppMessageHtmlBaseView")
+				.Method ("getMessageWebView.()Landroid/webkit/WebView;", (self, a) => self! ["mMessageWebView"] ??= JavaVM.New ("android/webkit/WebView"))
+				.Method ("setWebViewContent.(Ljava/lang/String;)V", (self, a) => load (self!, a [0], null))
+				.Method ("setWebViewContent.(Ljava/lang/String;Ljava/lang/String;)V", (self, a) => load (self!, a [0], a [1]));
+
+			JavaVM.Class ("com/garrinia/ui/inappmessage/BackgroundInAppMessagePreparer")
+				.Method ("prepareInAppMessageForDisplay.(Landroid/os/Handler;" + message + ")V", (s, a) => {
+					var m = (JavaObject) a [1]!;
+					bool fetched = JavaVM.Str (m ["remoteImageUrl"]) is { Length: > 0 };
+					m ["bitmap"] = fetched ? JavaVM.New ("android/graphics/Bitmap") : null;
+					m ["imageDownloadSuccessful"] = fetched;
+					return null;
 				});
 		}
 	}

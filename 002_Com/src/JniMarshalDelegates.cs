@@ -1,7 +1,7 @@
 /*
  * Delegate type for JNI callbacks that take the environment and receiver and return a double.
  * The others follow the same naming: after the two leading P, one letter per argument, then the
- * return (L a JNI reference, Z boolean, I int, F float, V void).
+ * return (L a JNI reference, Z boolean, I int, J long, F float, V void).
  */
 using System;
 
@@ -25,6 +25,8 @@ internal delegate bool _JniMarshal_PPL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0
 internal delegate IntPtr _JniMarshal_PPZ_L (IntPtr jnienv, IntPtr klass, bool p0);
 internal delegate void _JniMarshal_PPZ_V (IntPtr jnienv, IntPtr klass, bool p0);
 internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+internal delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PPJ_V (IntPtr jnienv, IntPtr klass, long p0);
 internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);

@@ -1,0 +1,133 @@
+using System.Collections.Generic;
+using Android.App;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Com.Calvitia.UI.Inappmessage;
+using Com.Calvitia.UI.Inappmessage.Views;
+using Com.Garrinia.Models;
+using Com.Garrinia.UI.Inappmessage;
+using Com.Garrinia.UI.Inappmessage.Factories;
+using HostStandIn;
+using Xunit;
+
+public class InAppMessageTests {
+	static T Wrap<T> (JavaObject o) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (o.Handle, JniHandleOwnership.DoNotTransfer)!;
+
+	static JavaObject Message (string iface)
+	{
+		JavaVM.Class ("com/example/Message").Interfaces.Add (iface);
+		return JavaVM.New ("com/example/Message");
+	}
+
+	static List<object?> Items (object? list) => (List<object?>) ((JavaObject) list!).Value!;
+
+	[Fact]
+	public void ManagerKeepsItsActivityAndMessages ()
+	{
+		var manager = CalvitiaInAppMessageManager.Instance;
+		var activity = new Activity ();
+		manager.RegisterInAppMessageManager (activity);
+		Assert.Equal (activity.Handle, manager.Activity.Handle);
+
+		var message = Message ("com/calvitia/models/inappmessage/IInAppMessage");
+		manager.AddInAppMessage (Wrap<Com.Calvitia.Models.Inappmessage.IInAppMessage> (message));
+		Assert.Same (message, Assert.Single (Items (JavaVM.Get (manager.InAppMessageStack.Handle))));
+
+		manager.UnregisterInAppMessageManager (new Activity ());
+		Assert.True ((bool) manager.IsActivitySet ());
+		manager.UnregisterInAppMessageManager (activity);
+		Assert.False ((bool) manager.IsActivitySet ());
+	}
+
+	[Fact]
+	public void ManagerEventsFireWhenJavaCallsItsListeners ()
+	{
+		var manager = new GarriniaInAppMessageManagerBase ();
+		var java = JavaVM.Get (manager.Handle)!;
+		var message = Message ("com/garrinia/models/IInAppMessage");
+		var seen = new List<string> ();
+		manager.InAppMessageReceived += (s, e) => seen.Add ($"received {s == manager} {e.P0.Handle == message.Handle}");
+		manager.CustomEventFired += (s, e) => { seen.Add ("custom " + JavaVM.Get (e.P2!.Handle)! ["sku"]); e.Handled = false; };
+
+		var bundle = new Bundle ();
+		bundle.PutString ("sku", "A1");
+		Assert.Equal (true, JavaVM.Call ((JavaObject) java ["customInAppMessageManagerListener"]!, "onInAppMessageReceived", "(Lcom/garrinia/models/IInAppMessage;)Z", message));
+		Assert.Equal (false, JavaVM.Call ((JavaObject) java ["customHtmlInAppMessageActionListener"]!, "onCustomEventFired", "(Lcom/garrinia/models/IInAppMessage;Ljava/lang/String;Landroid/os/Bundle;)Z", message, "buy", JavaVM.Get (bundle.Handle)));
+		Assert.Equal (new [] { "received True True", "custom A1" }, seen);
+
+		var later = JavaVM.Class ("com/calvitia/ui/inappmessage/InAppMessageOperation").Enum ("DISPLAY_LATER").EnumConstants [0];
+		manager.BeforeInAppMessageDisplayed = m => Wrap<InAppMessageOperation> (later);
+		Assert.Same (later, JavaVM.Call ((JavaObject) java ["customInAppMessageManagerListener"]!, "beforeInAppMessageDisplayed", "(Lcom/garrinia/models/IInAppMessage;)Lcom/calvitia/ui/inappmessage/InAppMessageOperation;", message));
+
+		var calvitia = new Com.Calvitia.UI.Inappmessage.InAppMessageManagerBase ();
+		void Closed (object? s, Com.Calvitia.UI.Inappmessage.Listeners.CloseClickedEventArgs e) => seen.Add ("closed " + e.P1);
+		calvitia.CloseClicked += Closed;
+		JavaVM.Call ((JavaObject) JavaVM.Get (calvitia.Handle)! ["customHtmlInAppMessageActionListener"]!, "onCloseClicked", "(Lcom/calvitia/models/inappmessage/IInAppMessage;Ljava/lang/String;Landroid/os/Bundle;)V", Message ("com/calvitia/models/inappmessage/IInAppMessage"), "x", null);
+		Assert.Equal ("closed x", seen [^1]);
+		calvitia.CloseClicked -= Closed;
+		Assert.Null (JavaVM.Get (calvitia.Handle)! ["customHtmlInAppMessageActionListener"]);
+	}
+
+	class Lifecycle : Java.Lang.Object, Com.Garrinia.UI.Inappmessage.Listeners.IInAppMessageViewLifecycleListener {
+		public readonly List<string> Seen = new ();
+		public void AfterClosed (IInAppMessage p0) => Seen.Add ("afterClosed");
+		public void AfterOpened (View p0, IInAppMessage p1) => Seen.Add ("afterOpened");
+		public void BeforeClosed (View p0, IInAppMessage p1) => Seen.Add ("beforeClosed");
+		public void BeforeOpened (View p0, IInAppMessage p1) => Seen.Add ("beforeOpened");
+		public void OnButtonClicked (Com.Garrinia.UI.Inappmessage.InAppMessageCloser p0, MessageButton p1, IInAppMessageImmersive p2) => Seen.Add ("button");
+		public void OnClicked (Com.Garrinia.UI.Inappmessage.InAppMessageCloser p0, View p1, IInAppMessage p2) => Seen.Add ("clicked");
+		public void OnDismissed (View p0, IInAppMessage p1) => Seen.Add ("dismissed");
+	}
+
+	[Fact]
+	public void FactoryWrapperOpensAndClosesTheViewInAnActivity ()
+	{
+		var view = new View ();
+		var message = Wrap<IInAppMessage> (Message ("com/garrinia/models/IInAppMessage"));
+		var lifecycle = new Lifecycle ();
+		var wrapper = new GarriniaInAppMessageViewWrapperFactory ().CreateInAppMessageViewWrapper (view, message, lifecycle, null, null, null, view);
+		Assert.IsType<DefaultInAppMessageViewWrapper> (wrapper);
+		Assert.Equal (message.Handle, wrapper.InAppMessage.Handle);
+
+		var activity = new Activity ();
+		wrapper.Open (activity);
+		var content = Items (JavaVM.Get (activity.Handle)! ["content"]);
+		Assert.Same (JavaVM.Get (view.Handle), Assert.Single (content));
+		wrapper.Close ();
+		Assert.Empty (content);
+		Assert.False (wrapper.IsAnimatingClose);
+		Assert.Equal (new [] { "beforeOpened", "afterOpened", "beforeClosed", "afterClosed" }, lifecycle.Seen);
+	}
+
+	[Fact]
+	public void HtmlAndImageViewsTakeTheirSettings ()
+	{
+		var html = new InAppMessageHtmlFullView (new Activity (), null!);
+		int finished = 0;
+		html.HtmlPageFinished += (s, e) => finished++;
+		html.SetWebViewContent ("<p>Hi</p>", "file:///assets/");
+		var web = JavaVM.Get (html.MessageWebView!.Handle)!;
+		Assert.Equal (("<p>Hi</p>", "file:///assets/"), (JavaVM.Str (web ["html"]), JavaVM.Str (web ["baseUrl"])));
+		Assert.Equal (1, finished);
+
+		var image = new InAppMessageImageView (new Activity (), null!);
+		image.SetAspectRatio (1.5f);
+		image.SetToHalfParentHeight (true);
+		Assert.Equal ((1.5f, true), ((float) JavaVM.Get (image.Handle)! ["aspectRatio"]!, (bool) JavaVM.Get (image.Handle)! ["toHalfParentHeight"]!));
+	}
+
+	[Fact]
+	public void PreparerFetchesTheRemoteImage ()
+	{
+		var withImage = Wrap<IInAppMessage> (Message ("com/garrinia/models/IInAppMessage"));
+		withImage.RemoteImageUrl = "https://cdn.example.com/a.png";
+		var plain = Wrap<IInAppMessage> (Message ("com/garrinia/models/IInAppMessage"));
+		BackgroundInAppMessagePreparer.PrepareInAppMessageForDisplay (new Handler (), withImage);
+		BackgroundInAppMessagePreparer.PrepareInAppMessageForDisplay (new Handler (), plain);
+		Assert.True (withImage.ImageDownloadSuccessful);
+		Assert.NotNull (withImage.Bitmap);
+		Assert.False (plain.ImageDownloadSuccessful);
+		Assert.Null (plain.Bitmap);
+	}
+}
