@@ -190,8 +190,9 @@ namespace HostStandIn {
 			JavaVM.Class ("com/garrinia/ui/inappmessage/factories/GarriniaInAppMessageViewWrapperFactory")
 				.Method ("createInAppMessageViewWrapper." + wrapperArgs + "Lcom/garrinia/ui/inappmessage/IInAppMessageViewWrapper;", (s, a) => fill (JavaVM.New (wrapper), a));
 
+			Func<JavaObject, JavaObject> webView = html => (JavaObject) (html ["mMessageWebView"] ??= JavaVM.New ("android/webkit/WebView"));
 			Func<JavaObject, object?, object?, object?> load = (html, body, baseUrl) => {
-				var web = (JavaObject) (html ["mMessageWebView"] ??= JavaVM.New ("android/webkit/WebView"));
+				var web = webView (html);
 				web ["html"] = body;
 				web ["baseUrl"] = baseUrl;
 				if (html ["htmlPageFinishedListener"] is JavaObject listener)
@@ -199,7 +200,7 @@ namespace HostStandIn {
 				return null;
 			};
 			JavaVM.Class ("com/calvitia/ui/inappmessage/views/InAppMessageHtmlBaseView")
-				.Method ("getMessageWebView.()Landroid/webkit/WebView;", (self, a) => self! ["mMessageWebView"] ??= JavaVM.New ("android/webkit/WebView"))
+				.Method ("getMessageWebView.()Landroid/webkit/WebView;", (self, a) => webView (self!))
 				.Method ("setWebViewContent.(Ljava/lang/String;)V", (self, a) => load (self!, a [0], null))
 				.Method ("setWebViewContent.(Ljava/lang/String;Ljava/lang/String;)V", (self, a) => load (self!, a [0], a [1]));
 
