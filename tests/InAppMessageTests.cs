@@ -57,8 +57,21 @@ public class InAppMessageTests {
 		Assert.Equal (new [] { "received True True", "custom A1" }, seen);
 
 		var later = JavaVM.Class ("com/calvitia/ui/inappmessage/InAppMessageOperation").Enum ("DISPLAY_LATER").EnumConstants [0];
-		manager.BeforeInAppMessageDisplayed = m => Wrap<InAppMessageOperation> (later);
-		Assert.Same (later, JavaVM.Call ((JavaObject) java ["customInAppMessageManagerListener"]!, "beforeInAppMessageDisplayed", "(Lcom/garrinia/models/IInAppMessage;)Lcom/calvitia/ui/inappmessage/InAppMessageOperation;", message));
+		void ViewClosed (object? s, Com.Garrinia.UI.Inappmessage.Listeners.AfterInAppMessageViewClosedEventArgs e) => seen.Add ("closed");
+		foreach (var eventFirst in new [] { true, false }) {
+			var m = eventFirst ? manager : new GarriniaInAppMessageManagerBase ();
+			if (eventFirst)
+				m.AfterInAppMessageViewClosed += ViewClosed;
+			m.BeforeInAppMessageDisplayed = _ => Wrap<InAppMessageOperation> (later);
+			if (!eventFirst)
+				m.AfterInAppMessageViewClosed += ViewClosed;
+			var listener = (JavaObject) JavaVM.Get (m.Handle)! ["customInAppMessageManagerListener"]!;
+			Assert.Same (later, JavaVM.Call (listener, "beforeInAppMessageDisplayed", "(Lcom/garrinia/models/IInAppMessage;)Lcom/calvitia/ui/inappmessage/InAppMessageOperation;", message));
+			JavaVM.Call (listener, "afterInAppMessageViewClosed", "(Lcom/garrinia/models/IInAppMessage;)V", message);
+			Assert.Equal ("closed", seen [^1]);
+			m.AfterInAppMessageViewClosed -= ViewClosed;
+			Assert.Same (listener, JavaVM.Get (m.Handle)! ["customInAppMessageManagerListener"]);
+		}
 
 		var calvitia = new Com.Calvitia.UI.Inappmessage.InAppMessageManagerBase ();
 		void Closed (object? s, Com.Calvitia.UI.Inappmessage.Listeners.CloseClickedEventArgs e) => seen.Add ("closed " + e.P1);

@@ -874,8 +874,8 @@ namespace Com.Garrinia.UI.Inappmessage {
 		}
 
 		/// <summary>
-		/// Separate weak slot for the manager listener. Its seven events share one implementor,
-		/// registered through SetCustomInAppMessageManagerListener.
+		/// Separate weak slot for the manager listener. Its events and BeforeInAppMessageDisplayed
+		/// share one implementor, registered through SetCustomInAppMessageManagerListener.
 		/// </summary>
 		WeakReference? weak_implementor_SetCustomInAppMessageManagerListener;
 
@@ -930,21 +930,16 @@ namespace Com.Garrinia.UI.Inappmessage {
 		}
 
 		/// <summary>
-		/// This weak slot is independent of weak_implementor_SetCustomInAppMessageManagerListener.
-		/// The implementor it holds is a different object from the one the manager events use.
-		/// </summary>
-		WeakReference? weak_implementor_BeforeInAppMessageDisplayed;
-
-		/// <summary>
+		/// The manager events' implementor, which also carries this handler.
 		/// Yields null when no implementor was stored or the stored one has been collected.
 		/// </summary>
 		global::Com.Garrinia.UI.Inappmessage.Listeners.IInAppMessageManagerListenerImplementor? ImplBeforeInAppMessageDisplayed {
 			// IsAlive is checked before Target. The as cast returns null if the target is of
 			// another type.
-			get { return weak_implementor_BeforeInAppMessageDisplayed == null || !weak_implementor_BeforeInAppMessageDisplayed.IsAlive ? null : weak_implementor_BeforeInAppMessageDisplayed.Target as global::Com.Garrinia.UI.Inappmessage.Listeners.IInAppMessageManagerListenerImplementor; }
+			get { return weak_implementor_SetCustomInAppMessageManagerListener == null || !weak_implementor_SetCustomInAppMessageManagerListener.IsAlive ? null : weak_implementor_SetCustomInAppMessageManagerListener.Target as global::Com.Garrinia.UI.Inappmessage.Listeners.IInAppMessageManagerListenerImplementor; }
 			// trackResurrection is true, so the reference keeps tracking the object through
 			// finalization instead of clearing when finalization starts.
-			set { weak_implementor_BeforeInAppMessageDisplayed = new WeakReference (value, true); }
+			set { weak_implementor_SetCustomInAppMessageManagerListener = new WeakReference (value, true); }
 		}
 
 		/// <summary>
@@ -970,7 +965,7 @@ namespace Com.Garrinia.UI.Inappmessage {
 				var __i = ImplBeforeInAppMessageDisplayed;
 				if (__i == null) {
 					// The new implementor is bound to this manager and handed to Java as its
-					// manager listener; here it is held only by the weak reference below.
+					// manager listener; manager events added later attach to it.
 					__i = new global::Com.Garrinia.UI.Inappmessage.Listeners.IInAppMessageManagerListenerImplementor (this);
 					ImplBeforeInAppMessageDisplayed = __i;
 					SetCustomInAppMessageManagerListener (__i);
