@@ -135,7 +135,7 @@ namespace HostStandIn {
 		static readonly Dictionary<string, Type> bound = new ();
 		static int scanned;
 
-		/// <summary>The managed type bound to a Java class; the scan also gives each bound class its Java superclass and interfaces.</summary>
+		/// <summary>The managed type bound to a Java class; the scan also gives each bound class its Java superclass and interfaces, and each bound interface those it extends.</summary>
 		public static Type? Bound (string javaClass)
 		{
 			lock (bound) {
@@ -146,6 +146,10 @@ namespace HostStandIn {
 						Type?[] types;
 						try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types; }
 						foreach (var t in types) {
+							if (t != null && t.IsInterface && t.GetCustomAttribute<RegisterAttribute> (false) is { } ifr)
+								foreach (var i in t.GetInterfaces ())
+									if (i.GetCustomAttribute<RegisterAttribute> (false) is { } sir && !Class (ifr.Name).Interfaces.Contains (sir.Name))
+										Class (ifr.Name).Interfaces.Add (sir.Name);
 							if (t == null || t.IsInterface || t.Name.EndsWith ("Invoker") || t.GetCustomAttribute<RegisterAttribute> (false) is not { DoNotGenerateAcw: true } r)
 								continue;
 							bound.TryAdd (r.Name, t);

@@ -144,3 +144,37 @@ public class InAppMessageTests {
 		Assert.Null (plain.Bitmap);
 	}
 }
+
+public class GarriniaCustomFactoryTests {
+	class ViewFactory : Java.Lang.Object, Com.Garrinia.UI.Inappmessage.IInAppMessageViewFactory {
+		public readonly View View = new ();
+		public View CreateInAppMessageView (Activity p0, IInAppMessage p1) => View;
+	}
+
+	class Animations : Java.Lang.Object, Com.Garrinia.UI.Inappmessage.IInAppMessageAnimationFactory {
+		public readonly Android.Views.Animations.Animation Opening = new (), Closing = new ();
+		public Android.Views.Animations.Animation GetOpeningAnimation (IInAppMessage p0) => Opening;
+		public Android.Views.Animations.Animation GetClosingAnimation (IInAppMessage p0) => Closing;
+	}
+
+	[Fact]
+	public void JavaReachesTheAppsViewAndAnimationFactories ()
+	{
+		var manager = new GarriniaInAppMessageManagerBase ();
+		var views = new ViewFactory ();
+		var animations = new Animations ();
+		manager.SetCustomInAppMessageViewFactory (views);
+		manager.SetCustomInAppMessageAnimationFactory (animations);
+		var java = JavaVM.Get (manager.Handle)!;
+		JavaVM.Class ("com/example/HtmlMessage").Interfaces.Add ("com/garrinia/models/IInAppMessageHtml");
+		var message = JavaVM.New ("com/example/HtmlMessage");
+		message ["assetsZipRemoteUrl"] = "https://cdn.example.com/a.zip";
+		const string animationSig = "(Lcom/garrinia/models/IInAppMessage;)Landroid/view/animation/Animation;";
+
+		Assert.Same (JavaVM.Get (views.View.Handle), JavaVM.Call ((JavaObject) java ["customInAppMessageViewFactory"]!, "createInAppMessageView", "(Landroid/app/Activity;Lcom/garrinia/models/IInAppMessage;)Landroid/view/View;", JavaVM.Get (new Activity ().Handle), message));
+		var javaAnimations = (JavaObject) java ["customInAppMessageAnimationFactory"]!;
+		Assert.Same (JavaVM.Get (animations.Opening.Handle), JavaVM.Call (javaAnimations, "getOpeningAnimation", animationSig, message));
+		Assert.Same (JavaVM.Get (animations.Closing.Handle), JavaVM.Call (javaAnimations, "getClosingAnimation", animationSig, message));
+		Assert.Equal ("https://cdn.example.com/a.zip", Java.Lang.Object.GetObject<IInAppMessageHtml> (message.Handle, JniHandleOwnership.DoNotTransfer)!.AssetsZipRemoteUrl);
+	}
+}

@@ -1621,4 +1621,1830 @@ namespace Com.Garrinia.Models {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("com/garrinia/models/IInAppMessageHtml", DoNotGenerateAcw=true)]
+	internal partial class IInAppMessageHtmlInvoker : global::Java.Lang.Object, IInAppMessageHtml {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/garrinia/models/IInAppMessageHtml", typeof (IInAppMessageHtmlInvoker));
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/garrinia/models/IInAppMessageHtml");
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IInAppMessageHtmlInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.garrinia.models.IInAppMessageHtml"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IInAppMessageHtmlInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+
+		static Delegate? cb_LogButtonClick_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetLogButtonClick_Ljava_lang_String_Handler ()
+		{
+			if (cb_LogButtonClick_Ljava_lang_String_ is null)
+				cb_LogButtonClick_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_LogButtonClick_Ljava_lang_String_);
+			return cb_LogButtonClick_Ljava_lang_String_;
+
+			static bool n_LogButtonClick_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageHtml> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.LogButtonClick (p0);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetAssetsZipRemoteUrl;
+#pragma warning disable 0169
+		static Delegate GetGetAssetsZipRemoteUrlHandler ()
+		{
+			if (cb_GetAssetsZipRemoteUrl is null)
+				cb_GetAssetsZipRemoteUrl = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAssetsZipRemoteUrl);
+			return cb_GetAssetsZipRemoteUrl;
+
+			static IntPtr n_GetAssetsZipRemoteUrl (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageHtml> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.AssetsZipRemoteUrl);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetAssetsZipRemoteUrl_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetAssetsZipRemoteUrl_Ljava_lang_String_Handler ()
+		{
+			if (cb_SetAssetsZipRemoteUrl_Ljava_lang_String_ is null)
+				cb_SetAssetsZipRemoteUrl_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetAssetsZipRemoteUrl_Ljava_lang_String_);
+			return cb_SetAssetsZipRemoteUrl_Ljava_lang_String_;
+
+			static void n_SetAssetsZipRemoteUrl_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageHtml> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+				__this.AssetsZipRemoteUrl = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetLocalAssetsDirectoryUrl;
+#pragma warning disable 0169
+		static Delegate GetGetLocalAssetsDirectoryUrlHandler ()
+		{
+			if (cb_GetLocalAssetsDirectoryUrl is null)
+				cb_GetLocalAssetsDirectoryUrl = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetLocalAssetsDirectoryUrl);
+			return cb_GetLocalAssetsDirectoryUrl;
+
+			static IntPtr n_GetLocalAssetsDirectoryUrl (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageHtml> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.LocalAssetsDirectoryUrl);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetLocalAssetsDirectoryUrl_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetLocalAssetsDirectoryUrl_Ljava_lang_String_Handler ()
+		{
+			if (cb_SetLocalAssetsDirectoryUrl_Ljava_lang_String_ is null)
+				cb_SetLocalAssetsDirectoryUrl_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocalAssetsDirectoryUrl_Ljava_lang_String_);
+			return cb_SetLocalAssetsDirectoryUrl_Ljava_lang_String_;
+
+			static void n_SetLocalAssetsDirectoryUrl_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageHtml> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+				__this.LocalAssetsDirectoryUrl = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		public unsafe bool LogButtonClick (string p0)
+		{
+			const string __id = "logButtonClick.(Ljava/lang/String;)Z";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+
+		public unsafe string AssetsZipRemoteUrl {
+			get {
+				const string __id = "getAssetsZipRemoteUrl.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setAssetsZipRemoteUrl.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe string LocalAssetsDirectoryUrl {
+			get {
+				const string __id = "getLocalAssetsDirectoryUrl.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setLocalAssetsDirectoryUrl.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe bool IsControl {
+			get {
+				const string __id = "isControl.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe bool LogClick ()
+		{
+			const string __id = "logClick.()Z";
+			try {
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+
+		public unsafe bool LogDisplayFailure (global::Com.Garrinia.Enums.Inappmessage.InAppMessageFailureType p0)
+		{
+			const string __id = "logDisplayFailure.(Lcom/garrinia/enums/inappmessage/InAppMessageFailureType;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+
+		public unsafe bool LogImpression ()
+		{
+			const string __id = "logImpression.()Z";
+			try {
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+
+		public unsafe void OnAfterClosed ()
+		{
+			const string __id = "onAfterClosed.()V";
+			try {
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+
+		public unsafe bool SetClickAction (global::Com.Garrinia.Enums.Inappmessage.ClickAction p0)
+		{
+			const string __id = "setClickAction.(Lcom/garrinia/enums/inappmessage/ClickAction;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+
+		public unsafe bool SetClickAction (global::Com.Garrinia.Enums.Inappmessage.ClickAction p0, global::Android.Net.Uri p1)
+		{
+			const string __id = "setClickAction.(Lcom/garrinia/enums/inappmessage/ClickAction;Landroid/net/Uri;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p1).Handle);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+
+		public unsafe void SetLocalAssetPathForPrefetch (string p0)
+		{
+			const string __id = "setLocalAssetPathForPrefetch.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+
+		public unsafe bool AnimateIn {
+			get {
+				const string __id = "getAnimateIn.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setAnimateIn.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe bool AnimateOut {
+			get {
+				const string __id = "getAnimateOut.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setAnimateOut.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe int BackgroundColor {
+			get {
+				const string __id = "getBackgroundColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setBackgroundColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Android.Graphics.Bitmap Bitmap {
+			get {
+				const string __id = "getBitmap.()Landroid/graphics/Bitmap;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setBitmap.(Landroid/graphics/Bitmap;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.ClickAction ClickAction {
+			get {
+				const string __id = "getClickAction.()Lcom/garrinia/enums/inappmessage/ClickAction;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.ClickAction> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.CropType CropType {
+			get {
+				const string __id = "getCropType.()Lcom/garrinia/enums/inappmessage/CropType;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.CropType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setCropType.(Lcom/garrinia/enums/inappmessage/CropType;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.DismissType DismissType {
+			get {
+				const string __id = "getDismissType.()Lcom/garrinia/enums/inappmessage/DismissType;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.DismissType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setDismissType.(Lcom/garrinia/enums/inappmessage/DismissType;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe int DurationInMilliseconds {
+			get {
+				const string __id = "getDurationInMilliseconds.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setDurationInMilliseconds.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe long ExpirationTimestamp {
+			get {
+				const string __id = "getExpirationTimestamp.()J";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setExpirationTimestamp.(J)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::System.Collections.Generic.IDictionary<string, string> Extras {
+			get {
+				const string __id = "getExtras.()Ljava/util/Map;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe string Icon {
+			get {
+				const string __id = "getIcon.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setIcon.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe int IconBackgroundColor {
+			get {
+				const string __id = "getIconBackgroundColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setIconBackgroundColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe int IconColor {
+			get {
+				const string __id = "getIconColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setIconColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe bool ImageDownloadSuccessful {
+			get {
+				const string __id = "getImageDownloadSuccessful.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setImageDownloadSuccessful.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe string ImageUrl {
+			get {
+				const string __id = "getImageUrl.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setImageUrl.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe string LocalImageUrl {
+			get {
+				const string __id = "getLocalImageUrl.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setLocalImageUrl.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe string Message {
+			get {
+				const string __id = "getMessage.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setMessage.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.TextAlign MessageTextAlign {
+			get {
+				const string __id = "getMessageTextAlign.()Lcom/garrinia/enums/inappmessage/TextAlign;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.TextAlign> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setMessageTextAlign.(Lcom/garrinia/enums/inappmessage/TextAlign;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe int MessageTextColor {
+			get {
+				const string __id = "getMessageTextColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setMessageTextColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe bool OpenUriInWebView {
+			get {
+				const string __id = "getOpenUriInWebView.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setOpenUriInWebView.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.Orientation Orientation {
+			get {
+				const string __id = "getOrientation.()Lcom/garrinia/enums/inappmessage/Orientation;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.Orientation> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setOrientation.(Lcom/garrinia/enums/inappmessage/Orientation;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe string RemoteAssetPathForPrefetch {
+			get {
+				const string __id = "getRemoteAssetPathForPrefetch.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe string RemoteImageUrl {
+			get {
+				const string __id = "getRemoteImageUrl.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setRemoteImageUrl.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe global::Android.Net.Uri Uri {
+			get {
+				const string __id = "getUri.()Landroid/net/Uri;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Java.Lang.Object ForJsonPut ()
+		{
+			const string __id = "forJsonPut.()Ljava/lang/Object;";
+			try {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+			}
+		}
+	}
+
+	[global::Android.Runtime.Register ("com/garrinia/models/IInAppMessageImmersive", DoNotGenerateAcw=true)]
+	internal partial class IInAppMessageImmersiveInvoker : global::Java.Lang.Object, IInAppMessageImmersive {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/garrinia/models/IInAppMessageImmersive", typeof (IInAppMessageImmersiveInvoker));
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/garrinia/models/IInAppMessageImmersive");
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IInAppMessageImmersiveInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.garrinia.models.IInAppMessageImmersive"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IInAppMessageImmersiveInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+
+		static Delegate? cb_LogButtonClick_Lcom_garrinia_models_MessageButton_;
+#pragma warning disable 0169
+		static Delegate GetLogButtonClick_Lcom_garrinia_models_MessageButton_Handler ()
+		{
+			if (cb_LogButtonClick_Lcom_garrinia_models_MessageButton_ is null)
+				cb_LogButtonClick_Lcom_garrinia_models_MessageButton_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_LogButtonClick_Lcom_garrinia_models_MessageButton_);
+			return cb_LogButtonClick_Lcom_garrinia_models_MessageButton_;
+
+			static bool n_LogButtonClick_Lcom_garrinia_models_MessageButton_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = global::Java.Lang.Object.GetObject<global::Com.Garrinia.Models.MessageButton> (native_p0, JniHandleOwnership.DoNotTransfer);
+				return __this.LogButtonClick (p0);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetCloseButtonColor;
+#pragma warning disable 0169
+		static Delegate GetGetCloseButtonColorHandler ()
+		{
+			if (cb_GetCloseButtonColor is null)
+				cb_GetCloseButtonColor = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetCloseButtonColor);
+			return cb_GetCloseButtonColor;
+
+			static int n_GetCloseButtonColor (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.CloseButtonColor;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetCloseButtonColor_I;
+#pragma warning disable 0169
+		static Delegate GetSetCloseButtonColor_IHandler ()
+		{
+			if (cb_SetCloseButtonColor_I is null)
+				cb_SetCloseButtonColor_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetCloseButtonColor_I);
+			return cb_SetCloseButtonColor_I;
+
+			static void n_SetCloseButtonColor_I (IntPtr jnienv, IntPtr native__this, int native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = native_value;
+				__this.CloseButtonColor = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetFrameColor;
+#pragma warning disable 0169
+		static Delegate GetGetFrameColorHandler ()
+		{
+			if (cb_GetFrameColor is null)
+				cb_GetFrameColor = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetFrameColor);
+			return cb_GetFrameColor;
+
+			static IntPtr n_GetFrameColor (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.FrameColor);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetFrameColor_Ljava_lang_Integer_;
+#pragma warning disable 0169
+		static Delegate GetSetFrameColor_Ljava_lang_Integer_Handler ()
+		{
+			if (cb_SetFrameColor_Ljava_lang_Integer_ is null)
+				cb_SetFrameColor_Ljava_lang_Integer_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetFrameColor_Ljava_lang_Integer_);
+			return cb_SetFrameColor_Ljava_lang_Integer_;
+
+			static void n_SetFrameColor_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (native_value, JniHandleOwnership.DoNotTransfer);
+				__this.FrameColor = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetHeader;
+#pragma warning disable 0169
+		static Delegate GetGetHeaderHandler ()
+		{
+			if (cb_GetHeader is null)
+				cb_GetHeader = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetHeader);
+			return cb_GetHeader;
+
+			static IntPtr n_GetHeader (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.Header);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetHeader_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetHeader_Ljava_lang_String_Handler ()
+		{
+			if (cb_SetHeader_Ljava_lang_String_ is null)
+				cb_SetHeader_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetHeader_Ljava_lang_String_);
+			return cb_SetHeader_Ljava_lang_String_;
+
+			static void n_SetHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+				__this.Header = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetHeaderTextAlign;
+#pragma warning disable 0169
+		static Delegate GetGetHeaderTextAlignHandler ()
+		{
+			if (cb_GetHeaderTextAlign is null)
+				cb_GetHeaderTextAlign = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetHeaderTextAlign);
+			return cb_GetHeaderTextAlign;
+
+			static IntPtr n_GetHeaderTextAlign (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.HeaderTextAlign);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetHeaderTextAlign_Lcom_garrinia_enums_inappmessage_TextAlign_;
+#pragma warning disable 0169
+		static Delegate GetSetHeaderTextAlign_Lcom_garrinia_enums_inappmessage_TextAlign_Handler ()
+		{
+			if (cb_SetHeaderTextAlign_Lcom_garrinia_enums_inappmessage_TextAlign_ is null)
+				cb_SetHeaderTextAlign_Lcom_garrinia_enums_inappmessage_TextAlign_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetHeaderTextAlign_Lcom_garrinia_enums_inappmessage_TextAlign_);
+			return cb_SetHeaderTextAlign_Lcom_garrinia_enums_inappmessage_TextAlign_;
+
+			static void n_SetHeaderTextAlign_Lcom_garrinia_enums_inappmessage_TextAlign_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.TextAlign> (native_value, JniHandleOwnership.DoNotTransfer);
+				__this.HeaderTextAlign = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetHeaderTextColor;
+#pragma warning disable 0169
+		static Delegate GetGetHeaderTextColorHandler ()
+		{
+			if (cb_GetHeaderTextColor is null)
+				cb_GetHeaderTextColor = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetHeaderTextColor);
+			return cb_GetHeaderTextColor;
+
+			static int n_GetHeaderTextColor (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.HeaderTextColor;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetHeaderTextColor_I;
+#pragma warning disable 0169
+		static Delegate GetSetHeaderTextColor_IHandler ()
+		{
+			if (cb_SetHeaderTextColor_I is null)
+				cb_SetHeaderTextColor_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetHeaderTextColor_I);
+			return cb_SetHeaderTextColor_I;
+
+			static void n_SetHeaderTextColor_I (IntPtr jnienv, IntPtr native__this, int native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = native_value;
+				__this.HeaderTextColor = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetImageStyle;
+#pragma warning disable 0169
+		static Delegate GetGetImageStyleHandler ()
+		{
+			if (cb_GetImageStyle is null)
+				cb_GetImageStyle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetImageStyle);
+			return cb_GetImageStyle;
+
+			static IntPtr n_GetImageStyle (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.ImageStyle);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetImageStyle_Lcom_garrinia_enums_inappmessage_ImageStyle_;
+#pragma warning disable 0169
+		static Delegate GetSetImageStyle_Lcom_garrinia_enums_inappmessage_ImageStyle_Handler ()
+		{
+			if (cb_SetImageStyle_Lcom_garrinia_enums_inappmessage_ImageStyle_ is null)
+				cb_SetImageStyle_Lcom_garrinia_enums_inappmessage_ImageStyle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetImageStyle_Lcom_garrinia_enums_inappmessage_ImageStyle_);
+			return cb_SetImageStyle_Lcom_garrinia_enums_inappmessage_ImageStyle_;
+
+			static void n_SetImageStyle_Lcom_garrinia_enums_inappmessage_ImageStyle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.ImageStyle> (native_value, JniHandleOwnership.DoNotTransfer);
+				__this.ImageStyle = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_GetMessageButtons;
+#pragma warning disable 0169
+		static Delegate GetGetMessageButtonsHandler ()
+		{
+			if (cb_GetMessageButtons is null)
+				cb_GetMessageButtons = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetMessageButtons);
+			return cb_GetMessageButtons;
+
+			static IntPtr n_GetMessageButtons (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JavaList<MessageButton>.ToLocalJniHandle (__this.MessageButtons);
+			}
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_SetMessageButtons_Ljava_util_List_;
+#pragma warning disable 0169
+		static Delegate GetSetMessageButtons_Ljava_util_List_Handler ()
+		{
+			if (cb_SetMessageButtons_Ljava_util_List_ is null)
+				cb_SetMessageButtons_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetMessageButtons_Ljava_util_List_);
+			return cb_SetMessageButtons_Ljava_util_List_;
+
+			static void n_SetMessageButtons_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Garrinia.Models.IInAppMessageImmersive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var value = global::Android.Runtime.JavaList<MessageButton>.FromJniHandle (native_value, JniHandleOwnership.DoNotTransfer);
+				__this.MessageButtons = value;
+			}
+		}
+#pragma warning restore 0169
+
+
+		public unsafe bool LogButtonClick (global::Com.Garrinia.Models.MessageButton p0)
+		{
+			const string __id = "logButtonClick.(Lcom/garrinia/models/MessageButton;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+
+		public unsafe int CloseButtonColor {
+			get {
+				const string __id = "getCloseButtonColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setCloseButtonColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Java.Lang.Integer FrameColor {
+			get {
+				const string __id = "getFrameColor.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setFrameColor.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe string Header {
+			get {
+				const string __id = "getHeader.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setHeader.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.TextAlign HeaderTextAlign {
+			get {
+				const string __id = "getHeaderTextAlign.()Lcom/garrinia/enums/inappmessage/TextAlign;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.TextAlign> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setHeaderTextAlign.(Lcom/garrinia/enums/inappmessage/TextAlign;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe int HeaderTextColor {
+			get {
+				const string __id = "getHeaderTextColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setHeaderTextColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.ImageStyle ImageStyle {
+			get {
+				const string __id = "getImageStyle.()Lcom/garrinia/enums/inappmessage/ImageStyle;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.ImageStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setImageStyle.(Lcom/garrinia/enums/inappmessage/ImageStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe global::System.Collections.Generic.IList<MessageButton> MessageButtons {
+			get {
+				const string __id = "getMessageButtons.()Ljava/util/List;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Android.Runtime.JavaList<MessageButton>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setMessageButtons.(Ljava/util/List;)V";
+				IntPtr native_value = global::Android.Runtime.JavaList<MessageButton>.ToLocalJniHandle (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe bool IsControl {
+			get {
+				const string __id = "isControl.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe bool LogClick ()
+		{
+			const string __id = "logClick.()Z";
+			try {
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+
+		public unsafe bool LogDisplayFailure (global::Com.Garrinia.Enums.Inappmessage.InAppMessageFailureType p0)
+		{
+			const string __id = "logDisplayFailure.(Lcom/garrinia/enums/inappmessage/InAppMessageFailureType;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+
+		public unsafe bool LogImpression ()
+		{
+			const string __id = "logImpression.()Z";
+			try {
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+
+		public unsafe void OnAfterClosed ()
+		{
+			const string __id = "onAfterClosed.()V";
+			try {
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+
+		public unsafe bool SetClickAction (global::Com.Garrinia.Enums.Inappmessage.ClickAction p0)
+		{
+			const string __id = "setClickAction.(Lcom/garrinia/enums/inappmessage/ClickAction;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+
+		public unsafe bool SetClickAction (global::Com.Garrinia.Enums.Inappmessage.ClickAction p0, global::Android.Net.Uri p1)
+		{
+			const string __id = "setClickAction.(Lcom/garrinia/enums/inappmessage/ClickAction;Landroid/net/Uri;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p1).Handle);
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+
+		public unsafe void SetLocalAssetPathForPrefetch (string p0)
+		{
+			const string __id = "setLocalAssetPathForPrefetch.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+
+		public unsafe bool AnimateIn {
+			get {
+				const string __id = "getAnimateIn.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setAnimateIn.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe bool AnimateOut {
+			get {
+				const string __id = "getAnimateOut.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setAnimateOut.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe int BackgroundColor {
+			get {
+				const string __id = "getBackgroundColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setBackgroundColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Android.Graphics.Bitmap Bitmap {
+			get {
+				const string __id = "getBitmap.()Landroid/graphics/Bitmap;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setBitmap.(Landroid/graphics/Bitmap;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.ClickAction ClickAction {
+			get {
+				const string __id = "getClickAction.()Lcom/garrinia/enums/inappmessage/ClickAction;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.ClickAction> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.CropType CropType {
+			get {
+				const string __id = "getCropType.()Lcom/garrinia/enums/inappmessage/CropType;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.CropType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setCropType.(Lcom/garrinia/enums/inappmessage/CropType;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.DismissType DismissType {
+			get {
+				const string __id = "getDismissType.()Lcom/garrinia/enums/inappmessage/DismissType;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.DismissType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setDismissType.(Lcom/garrinia/enums/inappmessage/DismissType;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe int DurationInMilliseconds {
+			get {
+				const string __id = "getDurationInMilliseconds.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setDurationInMilliseconds.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe long ExpirationTimestamp {
+			get {
+				const string __id = "getExpirationTimestamp.()J";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setExpirationTimestamp.(J)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::System.Collections.Generic.IDictionary<string, string> Extras {
+			get {
+				const string __id = "getExtras.()Ljava/util/Map;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe string Icon {
+			get {
+				const string __id = "getIcon.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setIcon.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe int IconBackgroundColor {
+			get {
+				const string __id = "getIconBackgroundColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setIconBackgroundColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe int IconColor {
+			get {
+				const string __id = "getIconColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setIconColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe bool ImageDownloadSuccessful {
+			get {
+				const string __id = "getImageDownloadSuccessful.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setImageDownloadSuccessful.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe string ImageUrl {
+			get {
+				const string __id = "getImageUrl.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setImageUrl.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe string LocalImageUrl {
+			get {
+				const string __id = "getLocalImageUrl.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setLocalImageUrl.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe string Message {
+			get {
+				const string __id = "getMessage.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setMessage.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.TextAlign MessageTextAlign {
+			get {
+				const string __id = "getMessageTextAlign.()Lcom/garrinia/enums/inappmessage/TextAlign;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.TextAlign> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setMessageTextAlign.(Lcom/garrinia/enums/inappmessage/TextAlign;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe int MessageTextColor {
+			get {
+				const string __id = "getMessageTextColor.()I";
+				try {
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setMessageTextColor.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe bool OpenUriInWebView {
+			get {
+				const string __id = "getOpenUriInWebView.()Z";
+				try {
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setOpenUriInWebView.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Com.Garrinia.Enums.Inappmessage.Orientation Orientation {
+			get {
+				const string __id = "getOrientation.()Lcom/garrinia/enums/inappmessage/Orientation;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Garrinia.Enums.Inappmessage.Orientation> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setOrientation.(Lcom/garrinia/enums/inappmessage/Orientation;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+
+		public unsafe string RemoteAssetPathForPrefetch {
+			get {
+				const string __id = "getRemoteAssetPathForPrefetch.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe string RemoteImageUrl {
+			get {
+				const string __id = "getRemoteImageUrl.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			set {
+				const string __id = "setRemoteImageUrl.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+
+		public unsafe global::Android.Net.Uri Uri {
+			get {
+				const string __id = "getUri.()Landroid/net/Uri;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+
+		public unsafe global::Java.Lang.Object ForJsonPut ()
+		{
+			const string __id = "forJsonPut.()Ljava/lang/Object;";
+			try {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+			}
+		}
+	}
 }
