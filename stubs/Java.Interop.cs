@@ -87,8 +87,12 @@ namespace Java.Interop {
 		readonly JniPeerMembers m;
 		internal JniInstanceMethods (JniPeerMembers members) { m = members; }
 
-		unsafe object? Run (string id, IJavaPeerable self, JniArgumentValue* args)
-			=> JavaVM.Invoke (JniPeerMembers.Self (self), m.JniPeerTypeName, id, JniPeerMembers.Args (id, args));
+		unsafe object? Run (string id, IJavaPeerable self, JniArgumentValue* args, bool managed = true)
+			=> JavaVM.Invoke (JniPeerMembers.Self (self), m.JniPeerTypeName, id, JniPeerMembers.Args (id, args), managed);
+
+		// Binding code makes a virtual or non-virtual call once C# has chosen the method, as when an
+		// override calls its base: it runs the Java class's own method, never the managed override.
+		unsafe object? Own (string id, IJavaPeerable self, JniArgumentValue* args) => Run (id, self, args, false);
 
 		public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
@@ -110,19 +114,19 @@ namespace Java.Interop {
 
 		public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
-		public unsafe void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Run (id, self, args);
+		public unsafe void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Own (id, self, args);
 		public unsafe void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Run (id, self, args);
-		public unsafe void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Run (id, self, args);
-		public unsafe JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Obj (Run (id, self, args));
+		public unsafe void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Own (id, self, args);
+		public unsafe JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Obj (Own (id, self, args));
 		public unsafe JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Obj (Run (id, self, args));
-		public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Obj (Run (id, self, args));
-		public unsafe bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Run (id, self, args)!;
+		public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Obj (Own (id, self, args));
+		public unsafe bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Own (id, self, args)!;
 		public unsafe bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Run (id, self, args)!;
-		public unsafe bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Run (id, self, args)!;
-		public unsafe int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Run (id, self, args)!;
+		public unsafe bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Own (id, self, args)!;
+		public unsafe int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Own (id, self, args)!;
 		public unsafe int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Run (id, self, args)!;
-		public unsafe int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Run (id, self, args)!;
-		public unsafe long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Run (id, self, args)!;
+		public unsafe int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Own (id, self, args)!;
+		public unsafe long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Own (id, self, args)!;
 		public unsafe long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => (long) Run (id, self, args)!;
 		public unsafe double InvokeAbstractDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (double) Run (id, self, args)!;
 	}

@@ -6,7 +6,8 @@
  * call throws NoSuchMethodError. An enum's constants are the fields that its binding names, in
  * their order there; its forJsonPut gives its name. The SDK classes that compute something are
  * defined in SdkJavaSide. Where a managed type overrides or implements a member, a
- * Java-side call reaches it through the type's Register connector and its n_ callback.
+ * Java-side call reaches it through the type's Register connector and its n_ callback; a virtual
+ * or non-virtual call from binding code runs the Java class's own method instead.
  */
 using System;
 using System.Collections.Generic;
@@ -220,7 +221,7 @@ namespace HostStandIn {
 		}
 
 		/// <summary>Runs the Java-side implementation of a method named by its JNI id ("name.(sig)ret").</summary>
-		public static object? Invoke (JavaObject? self, string className, string id, object?[] args)
+		public static object? Invoke (JavaObject? self, string className, string id, object?[] args, bool managed = true)
 		{
 			Bound (self?.ClassName ?? className);
 			int dot = id.IndexOf ('.');
@@ -228,7 +229,7 @@ namespace HostStandIn {
 			for (string? c = self?.ClassName ?? className; c != null; c = Class (c).Super)
 				if (Class (c).Methods.TryGetValue (id, out var m))
 					return m (self, args);
-			if (self?.ManagedImplementation != null && TryManaged (self, name, sig, args, out var r))
+			if (managed && self?.ManagedImplementation != null && TryManaged (self, name, sig, args, out var r))
 				return r;
 			var cls = Class (self?.ClassName ?? className);
 			if (self == null) {

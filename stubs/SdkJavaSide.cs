@@ -21,6 +21,9 @@ namespace HostStandIn {
 		static JavaObject Date (long millis) => JavaVM.New ("java/util/Date", millis);
 		static DateTime Time (object? date) => epoch.AddMilliseconds ((long) ((JavaObject) date!).Value!);
 
+		/// <summary>The parameters of a view wrapper's constructor and of its factory's create method.</summary>
+		static string Wrapping (string sdk, string message) => "(Landroid/view/View;" + message + "L" + sdk + "/ui/inappmessage/listeners/IInAppMessageViewLifecycleListener;L" + sdk + "/configuration/" + (sdk == "com/garrinia" ? "Garrinia" : "Calvitia") + "ConfigurationProvider;Landroid/view/animation/Animation;Landroid/view/animation/Animation;Landroid/view/View;)";
+
 		internal static void Define ()
 		{
 			const string session = "com/calvitia/events/SessionStateChangedEvent";
@@ -126,10 +129,28 @@ namespace HostStandIn {
 				});
 
 			// In-app messages: the manager keeps the activity it is registered with and a stack of
-			// messages; the default view wrapper puts its view into the activity's content and takes
-			// it out again, telling its lifecycle listener before and after; an HTML view loads its
-			// content into its web view, which then reports the page finished; the preparer fetches
-			// a message's remote image before the message is shown.
+			// messages, its getters give back what their setters stored, and it shows the newest
+			// message when asked; the default view wrapper puts its view into the activity's content
+			// and takes it out again, telling its lifecycle listener before and after; an HTML view
+			// loads its content into its web view, which then reports the page finished; the
+			// preparer fetches a message's remote image before the message is shown.
+			var operations = JavaVM.Class ("com/calvitia/ui/inappmessage/InAppMessageOperation").Enum ("DISPLAY_NOW", "DISPLAY_LATER", "DISCARD");
+			const string calvitiaMessage = "Lcom/calvitia/models/inappmessage/IInAppMessage;", operation = "Lcom/calvitia/ui/inappmessage/InAppMessageOperation;";
+			JavaVM.Class ("com/calvitia/ui/inappmessage/listeners/DefaultInAppMessageManagerListener")
+				.Method ("beforeInAppMessageDisplayed.(" + calvitiaMessage + ")" + operation, (self, a) => operations.StaticFields ["DISPLAY_NOW"]);
+			foreach (var (managerClass, package) in new [] { ("com/calvitia/ui/inappmessage/InAppMessageManagerBase", "com/calvitia/ui/inappmessage"), ("com/garrinia/ui/inappmessage/GarriniaInAppMessageManagerBase", "com/garrinia/ui/inappmessage") })
+				JavaVM.Class (managerClass)
+					.Method ("getDoesBackButtonDismissInAppMessageView.()Z", (self, a) => self! ["backButtonDismissesInAppMessageView"] ?? false)
+					.Method ("getDoesClickOutsideModalViewDismissInAppMessageView.()Z", (self, a) => self! ["clickOutsideModalViewDismissInAppMessageView"] ?? false)
+					.Method ("getHtmlInAppMessageActionListener.()L" + package + "/listeners/IHtmlInAppMessageActionListener;", (self, a) => self! ["customHtmlInAppMessageActionListener"])
+					.Method ("getInAppMessageAnimationFactory.()L" + package + "/IInAppMessageAnimationFactory;", (self, a) => self! ["customInAppMessageAnimationFactory"])
+					.Method ("getInAppMessageManagerListener.()L" + package + "/listeners/IInAppMessageManagerListener;", (self, a) => self! ["customInAppMessageManagerListener"])
+					.Method ("getInAppMessageViewWrapperFactory.()L" + package + "/IInAppMessageViewWrapperFactory;", (self, a) => self! ["customInAppMessageViewWrapperFactory"]);
+
+			const string managerListener = "()Lcom/calvitia/ui/inappmessage/listeners/IInAppMessageManagerListener;";
+			const string viewFactory = "(" + calvitiaMessage + ")Lcom/calvitia/ui/inappmessage/IInAppMessageViewFactory;";
+			const string wrapperFactory = "()Lcom/calvitia/ui/inappmessage/IInAppMessageViewWrapperFactory;";
+			Func<object?, string, JavaObject> need = (o, what) => o as JavaObject ?? throw new JavaException ("java/lang/NullPointerException", what + " is null");
 			var manager = JavaVM.Class ("com/calvitia/ui/inappmessage/CalvitiaInAppMessageManager");
 			manager
 				.Method ("getInstance.()Lcom/calvitia/ui/inappmessage/CalvitiaInAppMessageManager;", (s, a) =>
@@ -141,54 +162,91 @@ namespace HostStandIn {
 					return null;
 				})
 				.Method ("isActivitySet.()Ljava/lang/Boolean;", (self, a) => JavaVM.New ("java/lang/Boolean", self! ["activity"] != null))
-				.Method ("addInAppMessage.(Lcom/calvitia/models/inappmessage/IInAppMessage;)V", (self, a) => {
+				.Method ("addInAppMessage.(" + calvitiaMessage + ")V", (self, a) => {
 					var stack = (JavaObject) (self! ["inAppMessageStack"] ??= JavaVM.New ("java/util/Stack", new List<object?> ()));
 					((List<object?>) stack.Value!).Add (a [0]);
 					return null;
+				})
+				.Method ("getInAppMessageViewWrapperFactory." + wrapperFactory, (self, a) =>
+					self! ["customInAppMessageViewWrapperFactory"] ?? (self ["defaultInAppMessageViewWrapperFactory"] ??= JavaVM.New ("com/calvitia/ui/inappmessage/DefaultInAppMessageViewWrapperFactory")))
+				.Method ("getInAppMessageViewFactory." + viewFactory, (self, a) =>
+					self! ["customInAppMessageViewFactory"] ?? JavaVM.Call (self, "getDefaultInAppMessageViewFactory", viewFactory, a [0]))
+				// Takes the newest message, asks the manager listener whether to show it now, and if so
+				// makes its view, wraps it and opens the wrapper in the activity.
+				.Method ("requestDisplayInAppMessage.()Z", (self, a) => {
+					var messages = (self! ["inAppMessageStack"] as JavaObject)?.Value as List<object?>;
+					if (self ["activity"] is not JavaObject activity || messages is not { Count: > 0 })
+						return false;
+					var message = messages [^1];
+					messages.RemoveAt (messages.Count - 1);
+					var listener = JavaVM.Call (self, "getInAppMessageManagerListener", managerListener) as JavaObject
+						?? (JavaObject) (self ["defaultInAppMessageManagerListener"] ??= JavaVM.New ("com/calvitia/ui/inappmessage/listeners/DefaultInAppMessageManagerListener"));
+					var answer = JavaVM.Call (listener, "beforeInAppMessageDisplayed", "(" + calvitiaMessage + ")" + operation, message);
+					if (answer == operations.StaticFields ["DISPLAY_LATER"])
+						messages.Add (message);
+					if (answer != operations.StaticFields ["DISPLAY_NOW"])
+						return false;
+					var messageView = JavaVM.Call (need (JavaVM.Call (self, "getInAppMessageViewFactory", viewFactory, message), "view factory"), "createInAppMessageView", "(Landroid/app/Activity;" + calvitiaMessage + ")Landroid/view/View;", activity, message);
+					var lifecycle = self ["inAppMessageViewLifecycleListener"] ??= JavaVM.New ("com/calvitia/ui/inappmessage/listeners/DefaultInAppMessageViewLifecycleListener");
+					var opened = need (JavaVM.Call (need (JavaVM.Call (self, "getInAppMessageViewWrapperFactory", wrapperFactory), "view wrapper factory"), "createInAppMessageViewWrapper", Wrapping ("com/calvitia", calvitiaMessage) + "Lcom/calvitia/ui/inappmessage/IInAppMessageViewWrapper;", messageView, message, lifecycle, null, null, null, messageView), "view wrapper");
+					JavaVM.Call (opened, "open", "(Landroid/app/Activity;)V", activity);
+					self ["inAppMessageViewWrapper"] = opened;
+					return true;
+				})
+				.Method ("hideCurrentlyDisplayingInAppMessage.(Z)V", (self, a) => {
+					if (self! ["inAppMessageViewWrapper"] is JavaObject open)
+						JavaVM.Call (open, "close", "()V");
+					self ["inAppMessageViewWrapper"] = null;
+					return null;
 				});
 
-			const string view = "Landroid/view/View;", message = "Lcom/garrinia/models/IInAppMessage;";
-			const string wrapperArgs = "(" + view + message + "Lcom/garrinia/ui/inappmessage/listeners/IInAppMessageViewLifecycleListener;Lcom/garrinia/configuration/GarriniaConfigurationProvider;Landroid/view/animation/Animation;Landroid/view/animation/Animation;" + view + ")";
+			const string view = "Landroid/view/View;";
 			var fields = new [] { "mInAppMessageView", "mInAppMessage", "mInAppMessageViewLifecycleListener", "mGarriniaConfigurationProvider", "mOpeningAnimation", "mClosingAnimation", "mClickableInAppMessageView" };
 			Func<JavaObject, object?[], JavaObject> fill = (w, a) => {
 				for (int i = 0; i < fields.Length; i++)
 					w [fields [i]] = a [i];
 				return w;
 			};
-			Action<JavaObject, string, bool> tell = (w, name, withView) => {
-				if (w ["mInAppMessageViewLifecycleListener"] is JavaObject listener) {
-					if (withView)
-						JavaVM.Call (listener, name, "(" + view + message + ")V", w ["mInAppMessageView"], w ["mInAppMessage"]);
-					else
-						JavaVM.Call (listener, name, "(" + message + ")V", w ["mInAppMessage"]);
-				}
-			};
-			const string wrapper = "com/garrinia/ui/inappmessage/DefaultInAppMessageViewWrapper";
-			JavaVM.Class (wrapper)
-				.Method ("<init>." + wrapperArgs + "V", (self, a) => { fill (self!, a); return null; })
-				.Method ("getInAppMessage.()" + message, (self, a) => self! ["mInAppMessage"])
-				.Method ("getInAppMessageView.()" + view, (self, a) => self! ["mInAppMessageView"])
-				.Method ("getIsAnimatingClose.()Z", (self, a) => self! ["mIsAnimatingClose"] ?? false)
-				.Method ("open.(Landroid/app/Activity;)V", (self, a) => {
-					var content = (JavaObject) (((JavaObject) a [0]!) ["content"] ??= JavaVM.New ("android/view/ViewGroup", new List<object?> ()));
-					tell (self!, "beforeOpened", true);
-					((List<object?>) content.Value!).Add (self ["mInAppMessageView"]);
-					self ["parent"] = content;
-					tell (self, "afterOpened", true);
-					return null;
-				})
-				.Method ("close.()V", (self, a) => {
-					self! ["mIsAnimatingClose"] = true;
-					tell (self, "beforeClosed", true);
-					if (self ["parent"] is JavaObject parent)
-						((List<object?>) parent.Value!).Remove (self ["mInAppMessageView"]);
-					self ["parent"] = null;
-					self ["mIsAnimatingClose"] = false;
-					tell (self, "afterClosed", false);
-					return null;
-				});
-			JavaVM.Class ("com/garrinia/ui/inappmessage/factories/GarriniaInAppMessageViewWrapperFactory")
-				.Method ("createInAppMessageViewWrapper." + wrapperArgs + "Lcom/garrinia/ui/inappmessage/IInAppMessageViewWrapper;", (s, a) => fill (JavaVM.New (wrapper), a));
+			foreach (var (sdk, message, wrapper, factory) in new [] {
+				("com/garrinia", "Lcom/garrinia/models/IInAppMessage;", "com/garrinia/ui/inappmessage/DefaultInAppMessageViewWrapper", "com/garrinia/ui/inappmessage/factories/GarriniaInAppMessageViewWrapperFactory"),
+				("com/calvitia", calvitiaMessage, "com/calvitia/ui/inappmessage/DefaultInAppMessageViewWrapper", "com/calvitia/ui/inappmessage/DefaultInAppMessageViewWrapperFactory") }) {
+				Action<JavaObject, string, bool> tell = (w, name, withView) => {
+					if (w ["mInAppMessageViewLifecycleListener"] is JavaObject listener) {
+						if (withView)
+							JavaVM.Call (listener, name, "(" + view + message + ")V", w ["mInAppMessageView"], w ["mInAppMessage"]);
+						else
+							JavaVM.Call (listener, name, "(" + message + ")V", w ["mInAppMessage"]);
+					}
+				};
+				var wrapperClass = JavaVM.Class (wrapper);
+				wrapperClass.Interfaces.Add (sdk + "/ui/inappmessage/IInAppMessageViewWrapper");
+				wrapperClass
+					.Method ("<init>." + Wrapping (sdk, message) + "V", (self, a) => { fill (self!, a); return null; })
+					.Method ("getInAppMessage.()" + message, (self, a) => self! ["mInAppMessage"])
+					.Method ("getInAppMessageView.()" + view, (self, a) => self! ["mInAppMessageView"])
+					.Method ("getIsAnimatingClose.()Z", (self, a) => self! ["mIsAnimatingClose"] ?? false)
+					.Method ("open.(Landroid/app/Activity;)V", (self, a) => {
+						var content = (JavaObject) (((JavaObject) a [0]!) ["content"] ??= JavaVM.New ("android/view/ViewGroup", new List<object?> ()));
+						tell (self!, "beforeOpened", true);
+						((List<object?>) content.Value!).Add (self ["mInAppMessageView"]);
+						self ["parent"] = content;
+						tell (self, "afterOpened", true);
+						return null;
+					})
+					.Method ("close.()V", (self, a) => {
+						self! ["mIsAnimatingClose"] = true;
+						tell (self, "beforeClosed", true);
+						if (self ["parent"] is JavaObject parent)
+							((List<object?>) parent.Value!).Remove (self ["mInAppMessageView"]);
+						self ["parent"] = null;
+						self ["mIsAnimatingClose"] = false;
+						tell (self, "afterClosed", false);
+						return null;
+					});
+				var factoryClass = JavaVM.Class (factory);
+				factoryClass.Interfaces.Add (sdk + "/ui/inappmessage/IInAppMessageViewWrapperFactory");
+				factoryClass.Method ("createInAppMessageViewWrapper." + Wrapping (sdk, message) + "L" + sdk + "/ui/inappmessage/IInAppMessageViewWrapper;", (s, a) => fill (JavaVM.New (wrapper), a));
+			}
 
 			Func<JavaObject, JavaObject> webView = html => (JavaObject) (html ["mMessageWebView"] ??= JavaVM.New ("android/webkit/WebView"));
 			Func<JavaObject, object?, object?, object?> load = (html, body, baseUrl) => {
@@ -204,14 +262,15 @@ namespace HostStandIn {
 				.Method ("setWebViewContent.(Ljava/lang/String;)V", (self, a) => load (self!, a [0], null))
 				.Method ("setWebViewContent.(Ljava/lang/String;Ljava/lang/String;)V", (self, a) => load (self!, a [0], a [1]));
 
-			JavaVM.Class ("com/garrinia/ui/inappmessage/BackgroundInAppMessagePreparer")
-				.Method ("prepareInAppMessageForDisplay.(Landroid/os/Handler;" + message + ")V", (s, a) => {
-					var m = (JavaObject) a [1]!;
-					bool fetched = JavaVM.Str (m ["remoteImageUrl"]) is { Length: > 0 };
-					m ["bitmap"] = fetched ? JavaVM.New ("android/graphics/Bitmap") : null;
-					m ["imageDownloadSuccessful"] = fetched;
-					return null;
-				});
+			foreach (var (preparer, message) in new [] { ("com/garrinia/ui/inappmessage/BackgroundInAppMessagePreparer", "Lcom/garrinia/models/IInAppMessage;"), ("com/calvitia/ui/inappmessage/utils/BackgroundInAppMessagePreparer", calvitiaMessage) })
+				JavaVM.Class (preparer)
+					.Method ("prepareInAppMessageForDisplay.(Landroid/os/Handler;" + message + ")V", (s, a) => {
+						var m = (JavaObject) a [1]!;
+						bool fetched = JavaVM.Str (m ["remoteImageUrl"]) is { Length: > 0 };
+						m ["bitmap"] = fetched ? JavaVM.New ("android/graphics/Bitmap") : null;
+						m ["imageDownloadSuccessful"] = fetched;
+						return null;
+					});
 		}
 	}
 }

@@ -56,7 +56,7 @@ public class InAppMessageTests {
 		Assert.Equal (false, JavaVM.Call ((JavaObject) java ["customHtmlInAppMessageActionListener"]!, "onCustomEventFired", "(Lcom/garrinia/models/IInAppMessage;Ljava/lang/String;Landroid/os/Bundle;)Z", message, "buy", JavaVM.Get (bundle.Handle)));
 		Assert.Equal (new [] { "received True True", "custom A1" }, seen);
 
-		var later = JavaVM.Class ("com/calvitia/ui/inappmessage/InAppMessageOperation").Enum ("DISPLAY_LATER").EnumConstants [0];
+		var later = (JavaObject) JavaVM.Class ("com/calvitia/ui/inappmessage/InAppMessageOperation").StaticFields ["DISPLAY_LATER"]!;
 		void ViewClosed (object? s, Com.Garrinia.UI.Inappmessage.Listeners.AfterInAppMessageViewClosedEventArgs e) => seen.Add ("closed");
 		foreach (var eventFirst in new [] { true, false }) {
 			var m = eventFirst ? manager : new GarriniaInAppMessageManagerBase ();
@@ -80,6 +80,63 @@ public class InAppMessageTests {
 		Assert.Equal ("closed x", seen [^1]);
 		calvitia.CloseClicked -= Closed;
 		Assert.Null (JavaVM.Get (calvitia.Handle)! ["customHtmlInAppMessageActionListener"]);
+	}
+
+	class AskingListener : Com.Calvitia.UI.Inappmessage.Listeners.DefaultInAppMessageManagerListener {
+		public int Asked;
+		public override InAppMessageOperation? BeforeInAppMessageDisplayed (Com.Calvitia.Models.Inappmessage.IInAppMessage? m)
+		{
+			Asked++;
+			return base.BeforeInAppMessageDisplayed (m);
+		}
+	}
+
+	class CalvitiaViews : Java.Lang.Object, Com.Calvitia.UI.Inappmessage.IInAppMessageViewFactory {
+		public readonly View View = new ();
+		public View CreateInAppMessageView (Activity p0, Com.Calvitia.Models.Inappmessage.IInAppMessage p1) => View;
+	}
+
+	class CountingWrappers : Java.Lang.Object, Com.Calvitia.UI.Inappmessage.IInAppMessageViewWrapperFactory {
+		readonly Com.Calvitia.UI.Inappmessage.IInAppMessageViewWrapperFactory inner;
+		public int Made;
+		public CountingWrappers (Com.Calvitia.UI.Inappmessage.IInAppMessageViewWrapperFactory inner) { this.inner = inner; }
+		public Com.Calvitia.UI.Inappmessage.IInAppMessageViewWrapper CreateInAppMessageViewWrapper (View v, Com.Calvitia.Models.Inappmessage.IInAppMessage m, Com.Calvitia.UI.Inappmessage.Listeners.IInAppMessageViewLifecycleListener l, Com.Calvitia.Configuration.CalvitiaConfigurationProvider c, Android.Views.Animations.Animation o, Android.Views.Animations.Animation cl, View clickable)
+		{
+			Made++;
+			return inner.CreateInAppMessageViewWrapper (v, m, l, c, o, cl, clickable);
+		}
+		public Com.Calvitia.UI.Inappmessage.IInAppMessageViewWrapper CreateInAppMessageViewWrapper (View v, Com.Calvitia.Models.Inappmessage.IInAppMessage m, Com.Calvitia.UI.Inappmessage.Listeners.IInAppMessageViewLifecycleListener l, Com.Calvitia.Configuration.CalvitiaConfigurationProvider c, Android.Views.Animations.Animation o, Android.Views.Animations.Animation cl, View clickable, IList<View> excluded, View? button)
+			=> CreateInAppMessageViewWrapper (v, m, l, c, o, cl, clickable);
+	}
+
+	class AppManager : CalvitiaInAppMessageManager {
+		public int Read;
+		public override Com.Calvitia.Models.Inappmessage.IInAppMessage CarryoverInAppMessage { get { Read++; return base.CarryoverInAppMessage; } }
+	}
+
+	[Fact]
+	public void ManagerShowsTheNewestMessageThroughTheAppsListenerAndFactories ()
+	{
+		var manager = new AppManager ();
+		Assert.Null (manager.CarryoverInAppMessage);
+		Assert.Equal (1, manager.Read);
+		var activity = new Activity ();
+		var listener = new AskingListener ();
+		var views = new CalvitiaViews ();
+		var wrappers = new CountingWrappers (manager.InAppMessageViewWrapperFactory);
+		manager.RegisterInAppMessageManager (activity);
+		manager.SetCustomInAppMessageManagerListener (listener);
+		manager.SetCustomInAppMessageViewFactory (views);
+		manager.SetCustomInAppMessageViewWrapperFactory (wrappers);
+		Assert.False (manager.RequestDisplayInAppMessage ());
+
+		manager.AddInAppMessage (Wrap<Com.Calvitia.Models.Inappmessage.IInAppMessage> (Message ("com/calvitia/models/inappmessage/IInAppMessage")));
+		Assert.True (manager.RequestDisplayInAppMessage ());
+		Assert.Equal ((1, 1), (listener.Asked, wrappers.Made));
+		var content = Items (JavaVM.Get (activity.Handle)! ["content"]);
+		Assert.Same (JavaVM.Get (views.View.Handle), Assert.Single (content));
+		manager.HideCurrentlyDisplayingInAppMessage (false);
+		Assert.Empty (content);
 	}
 
 	class Lifecycle : Java.Lang.Object, Com.Garrinia.UI.Inappmessage.Listeners.IInAppMessageViewLifecycleListener {
