@@ -414,8 +414,9 @@ namespace Com.Garrinia.UI.Inappmessage {
 		}
 	}
 
+	// The member that IInAppMessageImmersiveView inherits runs through IInAppMessageViewInvoker.
 	[global::Android.Runtime.Register ("com/garrinia/ui/inappmessage/IInAppMessageImmersiveView", DoNotGenerateAcw=true)]
-	internal partial class IInAppMessageImmersiveViewInvoker : global::Java.Lang.Object, IInAppMessageImmersiveView {
+	internal partial class IInAppMessageImmersiveViewInvoker : IInAppMessageViewInvoker, IInAppMessageImmersiveView {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/garrinia/ui/inappmessage/IInAppMessageImmersiveView", typeof (IInAppMessageImmersiveViewInvoker));
 
@@ -425,15 +426,9 @@ namespace Com.Garrinia.UI.Inappmessage {
 			get { return _members; }
 		}
 
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
 		protected override global::System.Type ThresholdType {
 			get { return typeof (IInAppMessageImmersiveViewInvoker); }
 		}
-
-		IntPtr class_ref;
 
 		static IntPtr Validate (IntPtr handle)
 		{
@@ -443,19 +438,8 @@ namespace Com.Garrinia.UI.Inappmessage {
 			return handle;
 		}
 
-		protected override void Dispose (bool disposing)
-		{
-			if (this.class_ref != IntPtr.Zero)
-				JNIEnv.DeleteGlobalRef (this.class_ref);
-			this.class_ref = IntPtr.Zero;
-			base.Dispose (disposing);
-		}
-
 		public IInAppMessageImmersiveViewInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
-			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 
@@ -508,18 +492,6 @@ namespace Com.Garrinia.UI.Inappmessage {
 		public unsafe global::Android.Views.View MessageCloseButtonView {
 			get {
 				const string __id = "getMessageCloseButtonView.()Landroid/view/View;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
-			}
-		}
-
-
-		public unsafe global::Android.Views.View MessageClickableView {
-			get {
-				const string __id = "getMessageClickableView.()Landroid/view/View;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
