@@ -1,6 +1,6 @@
 /*
- * Stand-in of Mono.Android members that callers use on the plain Android classes: extras of
- * Bundle and Intent, Uri, BitmapFactory.Options, Date and TimeZone, BroadcastReceiver.OnReceive,
+ * Stand-in of Mono.Android members that callers use on the plain Android classes: action and extras of
+ * Intent, extras of Bundle, Uri, the size of a Bitmap and of DisplayMetrics, BitmapFactory.Options, Date and TimeZone, BroadcastReceiver.OnReceive,
  * and Kotlin's marker types. State lives on the Java object in the JavaVM table.
  */
 using System;
@@ -10,6 +10,7 @@ using HostStandIn;
 
 namespace Android.Content {
 	public partial class Intent {
+		public Intent (string? action) : this () { JavaVM.Get (Handle)! ["action"] = action == null ? null : JavaVM.New ("java/lang/String", action); }
 		public Intent PutExtra (string name, string? value) { JavaVM.Get (Handle)! ["extra:" + name] = value == null ? null : JavaVM.New ("java/lang/String", value); return this; }
 		public string? GetStringExtra (string name) => JavaVM.Str (JavaVM.Get (Handle)! ["extra:" + name]);
 	}
@@ -55,6 +56,21 @@ namespace Android.Graphics {
 			public int OutWidth { get => (int?) JavaVM.Get (Handle)! ["outWidth"] ?? 0; set => JavaVM.Get (Handle)! ["outWidth"] = value; }
 			public int OutHeight { get => (int?) JavaVM.Get (Handle)! ["outHeight"] ?? 0; set => JavaVM.Get (Handle)! ["outHeight"] = value; }
 		}
+	}
+}
+
+namespace Android.Graphics {
+	public sealed partial class Bitmap {
+		public int Width => (int?) JavaVM.Get (Handle)! ["width"] ?? 0;
+		public int Height => (int?) JavaVM.Get (Handle)! ["height"] ?? 0;
+	}
+}
+
+namespace Android.Util {
+	public partial class DisplayMetrics {
+		public int WidthPixels => (int?) JavaVM.Get (Handle)! ["widthPixels"] ?? 0;
+		public int HeightPixels => (int?) JavaVM.Get (Handle)! ["heightPixels"] ?? 0;
+		public int DensityDpi => (int?) JavaVM.Get (Handle)! ["densityDpi"] ?? 0;
 	}
 }
 

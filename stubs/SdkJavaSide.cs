@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 
 namespace HostStandIn {
 
@@ -24,8 +25,27 @@ namespace HostStandIn {
 		/// <summary>The parameters of a view wrapper's constructor and of its factory's create method.</summary>
 		static string Wrapping (string sdk, string message) => "(Landroid/view/View;" + message + "L" + sdk + "/ui/inappmessage/listeners/IInAppMessageViewLifecycleListener;L" + sdk + "/configuration/" + (sdk == "com/garrinia" ? "Garrinia" : "Calvitia") + "ConfigurationProvider;Landroid/view/animation/Animation;Landroid/view/animation/Animation;Landroid/view/View;)";
 
+		/// <summary>The device the stand-in plays: its display (pixels, density dpi) and the memory the process may use.</summary>
+		static readonly (int Width, int Height, int DensityDpi, long Memory) device = (1080, 1920, 420, 64L << 20);
+
+		/// <summary>A constant of the binding, read from the field that its Register attribute names.</summary>
+		static int Constant (string javaClass, string name) => (int) JavaVM.Bound (javaClass)!.GetFields ()
+			.First (f => f.GetCustomAttribute<Android.Runtime.RegisterAttribute> ()?.Name == name).GetRawConstantValue ()!;
+
+		/// <summary>The width and height of a PNG image from its header, or -1 when the bytes are not one.</summary>
+		static (int Width, int Height) PngSize (byte[] b)
+		{
+			byte[] magic = { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A };
+			if (b.Length < 24 || !b.Take (8).SequenceEqual (magic))
+				return (-1, -1);
+			return (System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian (b.AsSpan (16)), System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian (b.AsSpan (20)));
+		}
+
 		internal static void Define ()
 		{
+			Func<object?, string, JavaObject> need = (o, what) => o as JavaObject ?? throw new JavaException ("java/lang/NullPointerException", what + " is null");
+			foreach (var tagged in new [] { "com/calvitia/support/DateTimeUtils", "com/calvitia/support/IntentUtils", "com/calvitia/support/CalvitiaImageUtils", "com/calvitia/models/inappmessage/InAppMessageImmersiveBase", "com/calvitia/models/inappmessage/InAppMessageSlideup" })
+				JavaVM.Class (tagged).StaticFields ["TAG"] = JavaVM.New ("java/lang/String", tagged.Substring (tagged.LastIndexOf ('/') + 1));
 			const string session = "com/calvitia/events/SessionStateChangedEvent";
 			const string changeType = "Lcom/calvitia/events/SessionStateChangedEvent$ChangeType;";
 			JavaVM.Class (session)
@@ -69,7 +89,31 @@ namespace HostStandIn {
 				.Method ("formatDate.(Ljava/util/Date;" + format + "Ljava/util/TimeZone;)Ljava/lang/String;", (s, a) => fmt (a [0], a [1], JavaVM.Str (a [2])))
 				.Method ("getTimeFromEpochInSeconds.(Ljava/util/Date;)J", (s, a) => (long) ((JavaObject) a [0]!).Value! / 1000)
 				.Method ("parseDate.(Ljava/lang/String;" + format + ")Ljava/util/Date;", (s, a) => Date ((long) (DateTime.ParseExact (JavaVM.Str (a [0])!, (string) ((JavaObject) a [1]!) ["pattern"]!, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal) - epoch).TotalMilliseconds))
-				.Method ("isValidTimeZone.(Ljava/lang/String;)Z", (s, a) => TimeZoneInfo.TryFindSystemTimeZoneById (JavaVM.Str (a [0])!, out _));
+				.Method ("isValidTimeZone.(Ljava/lang/String;)Z", (s, a) => TimeZoneInfo.TryFindSystemTimeZoneById (JavaVM.Str (a [0])!, out _))
+				.Method ("nowInMilliseconds.()J", (s, a) => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ())
+				.Method ("nowInSeconds.()J", (s, a) => DateTimeOffset.UtcNow.ToUnixTimeSeconds ())
+				.Method ("nowInSecondsPrecise.()D", (s, a) => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () / 1000d)
+				.Method ("formatDateNow.(" + format + ")Ljava/lang/String;", (s, a) => fmt (Date (DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ()), a [0], null))
+				.StaticFields ["UTC_TIME_ZONE"] = JavaVM.New ("java/util/TimeZone", "UTC");
+
+			// Intents: a request code is the next non-negative number of the class's one Random;
+			// pending intents are FLAG_UPDATE_CURRENT | FLAG_IMMUTABLE, Android's values.
+			var intents = JavaVM.Class ("com/calvitia/support/IntentUtils");
+			intents.StaticFields ["mRandom"] = JavaVM.New ("java/util/Random", new Random ());
+			intents
+				.Method ("getRequestCode.()I", (s, a) => ((Random) ((JavaObject) intents.StaticFields ["mRandom"]!).Value!).Next ())
+				.Method ("getDefaultPendingIntentFlags.()I", (s, a) => 0x08000000 | 0x04000000);
+			JavaVM.Class ("com/calvitia/CalvitiaBootReceiver")
+				.Method ("handleIncomingIntent.(Landroid/content/Context;Landroid/content/Intent;)Z", (self, a) => JavaVM.Str ((a [1] as JavaObject)? ["action"]) == "android.intent.action.BOOT_COMPLETED");
+
+			// Each subscription type's key is its name in lower case, and fromValue finds it by key.
+			const string subscription = "com/calvitia/enums/NotificationSubscriptionType";
+			JavaMethod fromValue = (s, a) => JavaVM.Class (subscription).EnumConstants.FirstOrDefault (c => ((string) c ["name"]!).ToLowerInvariant () == JavaVM.Str (a [0]))
+				?? throw new JavaException ("java/lang/IllegalArgumentException", "No NotificationSubscriptionType with key " + JavaVM.Str (a [0]));
+			JavaVM.Class (subscription)
+				.Method ("getKey.()Ljava/lang/String;", (self, a) => ((string) self! ["name"]!).ToLowerInvariant ())
+				.Method ("fromValue.(Ljava/lang/String;)L" + subscription + ";", fromValue);
+			JavaVM.Class (subscription + "$Companion").Method ("fromValue.(Ljava/lang/String;)L" + subscription + ";", fromValue);
 
 			// The SDK's facade: one instance per process, made by getInstance as the host hands it.
 			var facade = JavaVM.Class ("com/garrinia/Garrinia");
@@ -118,7 +162,73 @@ namespace HostStandIn {
 					return style;
 				});
 
-			JavaVM.Class ("com/calvitia/support/CalvitiaImageUtils")
+			// Images: the display is the Context's, or the device's when the Context has none; a
+			// bitmap is an image's size divided by the sample size for its destination, read from a
+			// PNG's header; a remote image, which the stand-in cannot fetch, comes at its destination size.
+			const string imageUtils = "com/calvitia/support/CalvitiaImageUtils";
+			Func<object?, JavaObject> display = context => {
+				var c = need (context, "context");
+				if (c ["displayMetrics"] is JavaObject own)
+					return own;
+				var metrics = JavaVM.New ("android/util/DisplayMetrics");
+				(metrics ["widthPixels"], metrics ["heightPixels"], metrics ["densityDpi"]) = (device.Width, device.Height, device.DensityDpi);
+				return metrics;
+			};
+			Func<int, int, JavaObject> bitmap = (w, h) => {
+				var b = JavaVM.New ("android/graphics/Bitmap");
+				(b ["width"], b ["height"]) = (w, h);
+				return b;
+			};
+			Func<JavaObject, JavaObject> metadata = stream => {
+				var o = JavaVM.New ("android/graphics/BitmapFactory$Options");
+				(o ["outWidth"], o ["outHeight"]) = PngSize ((byte[]) stream.Value!);
+				return o;
+			};
+			Func<JavaObject, int, int, object?> decode = (options, w, h) => {
+				if ((int) options ["outWidth"]! <= 0)
+					return null;
+				int sample = (int) JavaVM.Invoke (null, imageUtils, "calculateInSampleSize.(Landroid/graphics/BitmapFactory$Options;II)I", new object? [] { options, w, h })!;
+				return bitmap ((int) options ["outWidth"]! / sample, (int) options ["outHeight"]! / sample);
+			};
+			Func<object?, int, int, object?> local = (uri, w, h) => {
+				var path = JavaVM.Str (uri);
+				if (path != null && Uri.TryCreate (path, UriKind.Absolute, out var u) && u.IsFile)
+					path = u.LocalPath;
+				if (path == null || !System.IO.File.Exists (path))
+					return null;
+				return decode (metadata (JavaVM.New ("java/io/InputStream", System.IO.File.ReadAllBytes (path))), w, h);
+			};
+			Func<object?, int, int, object?> remote = (uri, w, h) => uri == null ? null : bitmap (w, h);
+			Func<object?, object?, string, int> destination = (context, bounds, side) => {
+				var metrics = display (context);
+				return (bounds as JavaObject)? [side + "Dp"] is int dp
+					? (int) JavaVM.Invoke (null, imageUtils, "getPixelsFromDensityAndDp.(II)I", new object? [] { metrics ["densityDpi"], dp })!
+					: (int) metrics [side + "Pixels"]!;
+			};
+			const string bounds = "Lcom/calvitia/enums/CalvitiaViewBounds;", bitmapType = "Landroid/graphics/Bitmap;";
+			JavaVM.Class (imageUtils)
+				.Method ("getImageLoaderCacheSize.()I", (s, a) => (int) Math.Clamp (device.Memory / Constant (imageUtils, "RUNTIME_MEMORY_IMAGE_LOADER_USAGE_QUOTIENT"), Constant (imageUtils, "MIN_IMAGE_CACHE_SIZE_BYTES"), Constant (imageUtils, "MAX_IMAGE_CACHE_SIZE_BYTES")))
+				.Method ("populateDisplayMetricsFromDisplay.(Landroid/content/Context;)Landroid/util/DisplayMetrics;", (s, a) => display (a [0]))
+				.Method ("getDisplayWidthPixels.(Landroid/content/Context;)I", (s, a) => display (a [0]) ["widthPixels"])
+				.Method ("getDisplayHeightPixels.(Landroid/content/Context;)I", (s, a) => display (a [0]) ["heightPixels"])
+				.Method ("getDensityDpi.(Landroid/content/Context;)I", (s, a) => display (a [0]) ["densityDpi"])
+				.Method ("getDestinationWidthPixels.(Landroid/content/Context;" + bounds + ")I", (s, a) => destination (a [0], a [1], "width"))
+				.Method ("getDestinationHeightPixels.(Landroid/content/Context;" + bounds + ")I", (s, a) => destination (a [0], a [1], "height"))
+				.Method ("getBitmapMetadataFromStream.(Ljava/io/InputStream;)Landroid/graphics/BitmapFactory$Options;", (s, a) => metadata (need (a [0], "stream")))
+				.Method ("decodeSampledBitmapFromStream.(Ljava/io/InputStream;Landroid/graphics/BitmapFactory$Options;II)" + bitmapType, (s, a) => decode (a [1] as JavaObject ?? metadata (need (a [0], "stream")), (int) a [2]!, (int) a [3]!))
+				.Method ("getLocalBitmap.(Landroid/net/Uri;II)" + bitmapType, (s, a) => local (a [0], (int) a [1]!, (int) a [2]!))
+				.Method ("getRemoteBitmap.(Landroid/net/Uri;II)" + bitmapType, (s, a) => remote (a [0], (int) a [1]!, (int) a [2]!))
+				.Method ("getBitmap.(Landroid/content/Context;Landroid/net/Uri;" + bounds + ")" + bitmapType, (s, a) => {
+					if (a [1] == null)
+						return null;
+					int w = destination (a [0], a [2], "width"), h = destination (a [0], a [2], "height");
+					return JavaVM.Str (a [1])!.StartsWith ("http") ? remote (a [1], w, h) : local (a [1], w, h);
+				})
+				.Method ("resizeImageViewToBitmapDimensions.(" + bitmapType + "Landroid/widget/ImageView;)V", (s, a) => {
+					var view = need (a [1], "image view");
+					(view ["width"], view ["height"]) = (need (a [0], "bitmap") ["width"], ((JavaObject) a [0]!) ["height"]);
+					return null;
+				})
 				.Method ("getPixelsFromDensityAndDp.(II)I", (s, a) => Math.Abs ((int) a [0]! * (int) a [1]! / 160))
 				.Method ("calculateInSampleSize.(Landroid/graphics/BitmapFactory$Options;II)I", (s, a) => {
 					var o = (JavaObject) a [0]!;
@@ -150,7 +260,6 @@ namespace HostStandIn {
 			const string managerListener = "()Lcom/calvitia/ui/inappmessage/listeners/IInAppMessageManagerListener;";
 			const string viewFactory = "(" + calvitiaMessage + ")Lcom/calvitia/ui/inappmessage/IInAppMessageViewFactory;";
 			const string wrapperFactory = "()Lcom/calvitia/ui/inappmessage/IInAppMessageViewWrapperFactory;";
-			Func<object?, string, JavaObject> need = (o, what) => o as JavaObject ?? throw new JavaException ("java/lang/NullPointerException", what + " is null");
 			var manager = JavaVM.Class ("com/calvitia/ui/inappmessage/CalvitiaInAppMessageManager");
 			manager
 				.Method ("getInstance.()Lcom/calvitia/ui/inappmessage/CalvitiaInAppMessageManager;", (s, a) =>

@@ -75,6 +75,36 @@ public class CoreJobsTests {
 	}
 
 	[Fact]
+	public void UtilitiesAnswerFromTheClockContextAndFiles ()
+	{
+		long before = DateTimeUtils.NowInMilliseconds ();
+		Assert.True (DateTimeUtils.NowInSeconds () >= before / 1000 && DateTimeUtils.NowInMilliseconds () >= before);
+		Assert.Equal (DateTimeOffset.UtcNow.ToString ("yyyy-MM-dd"), DateTimeUtils.FormatDateNow (CalvitiaDateFormat.ValueOf ("SHORT")));
+		Assert.Equal ("UTC", DateTimeUtils.UtcTimeZone.ID);
+		Assert.NotEqual (IntentUtils.RequestCode, IntentUtils.RequestCode);
+
+		var context = new Android.App.Activity ();
+		var metrics = CalvitiaImageUtils.PopulateDisplayMetricsFromDisplay (context)!;
+		Assert.Equal (metrics.WidthPixels, CalvitiaImageUtils.GetDestinationWidthPixels (context, CalvitiaViewBounds.ValueOf ("NO_BOUNDS")));
+		Assert.Equal (metrics.DensityDpi, CalvitiaImageUtils.GetDensityDpi (context));
+
+		var png = System.IO.Path.GetTempFileName ();
+		System.IO.File.WriteAllBytes (png, new byte [] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 0, 64, 0, 0, 0, 32, 8, 6, 0, 0, 0, 0, 0, 0, 0 });
+		var bitmap = CalvitiaImageUtils.GetLocalBitmap (Android.Net.Uri.Parse ("file://" + png), 16, 8)!;
+		Assert.Equal ((16, 8), (bitmap.Width, bitmap.Height));
+		System.IO.File.Delete (png);
+		Assert.Null (CalvitiaImageUtils.GetLocalBitmap (Android.Net.Uri.Parse ("file://" + png), 16, 8));
+
+		var receiver = new CalvitiaBootReceiver ();
+		Assert.True (receiver.HandleIncomingIntent (context, new Android.Content.Intent ("android.intent.action.BOOT_COMPLETED")));
+		Assert.False (receiver.HandleIncomingIntent (context, new Android.Content.Intent ("android.intent.action.SEND")));
+
+		Assert.Same (NotificationSubscriptionType.OptedIn, NotificationSubscriptionType.FromValue ("opted_in"));
+		Assert.Same (NotificationSubscriptionType.Unsubscribed, new NotificationSubscriptionType.Companion (null).FromValue (NotificationSubscriptionType.Unsubscribed.Key));
+		Assert.Throws<JavaException> (() => NotificationSubscriptionType.FromValue ("OPTED_IN"));
+	}
+
+	[Fact]
 	public void InAppMessageModelsKeepState ()
 	{
 		var slideup = new InAppMessageSlideup ();
