@@ -3,7 +3,8 @@
  * are plain state in JavaVM. Each method is keyed by its JNI id and works on the Java objects of
  * the table: a Kotlin data class gives its components and copies, a payload made from a Bundle
  * of push extras holds those extras as its fields, the support utilities do their sums, and the
- * notification utilities fill a builder and a style from a payload, the
+ * notification utilities, style factory and default notification factory fill a builder, a style
+ * and a notification from a payload or its extras, the
  * facade keeps the current user, the push token and an install id made when it is first got;
  * the in-app message manager, view wrapper, HTML view and preparer do their small part of showing
  * a message.
@@ -143,23 +144,200 @@ namespace HostStandIn {
 				})
 				.Method ("toString.()Ljava/lang/String;", (self, a) => "{" + string.Join (", ", self!.Fields.Select (f => f.Key + "=" + JavaVM.Str (f.Value))) + "}");
 
-			// Notification building: the builder and style take what the payload holds.
-			const string builder = "Landroidx/core/app/NotificationCompat$Builder;", payload = "Lcom/garrinia/models/push/CalvitiaNotificationPayload;";
-			JavaVM.Class ("com/calvitia/push/CalvitiaNotificationUtils")
-				.Method ("setContentIfPresent.(" + builder + payload + ")V", (s, a) => {
-					if (((JavaObject) a [1]!) ["contentText"] is JavaObject text)
-						((JavaObject) a [0]!) ["contentText"] = text;
+			// Notification building: the builder and style take what the payload holds, under the keys
+			// that the payload's getters read; a few that it has no getter for are named here: title,
+			// accentColor, notificationPriority, bigImageUrl, pushStory, geofenceRefresh. A push is the
+			// SDK's when its extras hold a key that a payload getter reads.
+			const string builder = "Landroidx/core/app/NotificationCompat$Builder;", payloadClass = "com/garrinia/models/push/CalvitiaNotificationPayload", payload = "L" + payloadClass + ";";
+			const string utils = "com/calvitia/push/CalvitiaNotificationUtils", styles = "com/calvitia/push/CalvitiaNotificationStyleFactory", bundle = "Landroid/os/Bundle;", defaultChannel = "default_notification_channel";
+			const string calvitiaConfig = "Lcom/calvitia/configuration/CalvitiaConfigurationProvider;";
+			Func<HashSet<string>> payloadKeys = () => JavaVM.Bound (payloadClass)!.GetProperties ()
+				.Select (p => p.GetMethod?.GetCustomAttribute<Android.Runtime.RegisterAttribute> ()?.Name).OfType<string> ()
+				.Select (n => n.StartsWith ("is") ? n.Substring (2) : n.Substring (3)).Select (n => char.ToLowerInvariant (n [0]) + n.Substring (1)).ToHashSet ();
+			Func<object?, string, string?> text = (o, key) => JavaVM.Str ((o as JavaObject)? [key]) is { Length: > 0 } v ? v : null;
+			Func<object?, string, int?> number = (o, key) => (o as JavaObject)? [key] is JavaObject { Value: int i } ? i : int.TryParse (text (o, key), out var n) ? n : null;
+			Func<object?, string, bool> flag = (o, key) => (o as JavaObject)? [key] is true or JavaObject { Value: true } || text (o, key) == "true";
+			Func<object?, object?, JavaObject> payloadOf = (extras, context) => {
+				var made = JavaVM.New (payloadClass);
+				JavaVM.Invoke (made, payloadClass, "<init>.(" + bundle + ")V", new [] { extras });
+				made ["context"] = context;
+				return made;
+			};
+			Func<string, object?[], object?> util = (id, a) => JavaVM.Invoke (null, utils, id, a);
+			Func<string, object?[], object?> style = (id, a) => JavaVM.Invoke (null, styles, id, a);
+			Func<string, string, JavaMethod> setting = (key, field) => (s, a) => {
+				if (((JavaObject) a [1]!) [key] is { } v && JavaVM.Str (v) is { Length: > 0 })
+					need (a [0], "builder") [field] = v;
+				return null;
+			};
+			Func<object?, object?, string, JavaObject> pending = (context, extras, action) => {
+				var intent = JavaVM.New ("android/app/PendingIntent");
+				(intent ["context"], intent ["extras"], intent ["action"]) = (context, extras, action);
+				(intent ["requestCode"], intent ["flags"]) = (JavaVM.Invoke (null, intents.Name, "getRequestCode.()I", Array.Empty<object?> ()), JavaVM.Invoke (null, intents.Name, "getDefaultPendingIntentFlags.()I", Array.Empty<object?> ()));
+				return intent;
+			};
+			Func<object?, bool> sdkPush = extras => extras is JavaObject e && e.Fields.Keys.Any (payloadKeys ().Contains);
+			Func<object?, JavaObject?> intentExtras = intent => {
+				if (intent is not JavaObject i)
+					return null;
+				var extras = JavaVM.New ("android/os/Bundle");
+				foreach (var f in i.Fields.Where (f => f.Key.StartsWith ("extra:")))
+					extras [f.Key.Substring (6)] = f.Value;
+				return extras;
+			};
+			Func<object?, int> priority = p => number (p, "notificationPriority") is int v && v >= -2 && v <= 2 ? v : 0;
+			var utilsClass = JavaVM.Class (utils);
+			utilsClass.StaticFields ["INSTANCE"] = JavaVM.New (utils);
+			foreach (var n in new [] { "OPENED", "RECEIVED", "DELETED" }) {
+				var suffix = ".intent.GARRINIA_NOTIFICATION_" + n;
+				utilsClass.Method ("getGARRINIA_NOTIFICATION_" + n + "_SUFFIX.()Ljava/lang/String;", (s, a) => suffix);
+			}
+			utilsClass
+				.Method ("setContentIfPresent.(" + builder + payload + ")V", setting ("contentText", "contentText"))
+				.Method ("setTitleIfPresent.(" + builder + payload + ")V", setting ("title", "contentTitle"))
+				.Method ("setTickerIfPresent.(" + builder + payload + ")V", setting ("title", "ticker"))
+				.Method ("setSummaryTextIfPresentAndSupported.(" + builder + payload + ")V", setting ("bigSummaryText", "subText"))
+				.Method ("setCategoryIfPresentAndSupported.(" + builder + payload + ")V", setting ("notificationCategory", "category"))
+				.Method ("setSoundIfPresentAndSupported.(" + builder + payload + ")V", setting ("notificationSound", "sound"))
+				.Method ("setPublicVersionIfPresentAndSupported.(" + builder + payload + ")V", setting ("publicNotificationExtras", "publicVersion"))
+				.Method ("setAccentColorIfPresentAndSupported.(" + builder + payload + ")V", (s, a) => {
+					if (number (a [1], "accentColor") is int color)
+						need (a [0], "builder") ["color"] = color;
 					return null;
 				})
+				.Method ("setNotificationBadgeNumberIfPresent.(" + builder + payload + ")V", (s, a) => {
+					if (number (a [1], "notificationBadgeNumber") is int badge)
+						need (a [0], "builder") ["number"] = badge;
+					return null;
+				})
+				.Method ("setVisibilityIfPresentAndSupported.(" + builder + payload + ")V", (s, a) => {
+					if (number (a [1], "notificationVisibility") is int v && (bool) util ("isValidNotificationVisibility.(I)Z", new object? [] { v })!)
+						need (a [0], "builder") ["visibility"] = v;
+					return null;
+				})
+				.Method ("setPriorityIfPresentAndSupported.(" + builder + payload + ")V", (s, a) => {
+					need (a [0], "builder") ["priority"] = util ("getNotificationPriority.(" + payload + ")I", new [] { a [1] });
+					return null;
+				})
+				.Method ("setSetShowWhen.(" + builder + payload + ")V", (s, a) => {
+					var timestamp = ((JavaObject) a [1]!) ["notificationReceivedTimestampMillis"];
+					need (a [0], "builder") ["showWhen"] = timestamp != null;
+					((JavaObject) a [0]!) ["when"] = timestamp;
+					return null;
+				})
+				.Method ("setContentIntentIfPresent.(Landroid/content/Context;" + builder + bundle + ")V", (s, a) => {
+					if (a [2] != null)
+						need (a [1], "builder") ["contentIntent"] = pending (a [0], a [2], "opened");
+					return null;
+				})
+				.Method ("setDeleteIntent.(Landroid/content/Context;" + builder + bundle + ")V", (s, a) => {
+					need (a [1], "builder") ["deleteIntent"] = pending (a [0], a [2], "deleted");
+					return null;
+				})
+				.Method ("setLargeIconIfPresentAndSupported.(" + builder + payload + ")Z", (s, a) => {
+					if (text (a [1], "largeIcon") is not { } icon)
+						return false;
+					need (a [0], "builder") ["largeIcon"] = icon;
+					return true;
+				})
+				.Method ("setSmallIcon.(" + calvitiaConfig + builder + ")I", (s, a) => {
+					int icon = number (a [0], "smallNotificationIcon") ?? 0;
+					need (a [1], "builder") ["smallIcon"] = icon;
+					return icon;
+				})
+				.Method ("isCalvitiaPushMessage.(Landroid/content/Intent;)Z", (s, a) => sdkPush (intentExtras (a [0])))
+				.Method ("isGarriniaPushMessage.(Landroid/content/Intent;)Z", (s, a) => sdkPush (intentExtras (a [0])))
+				.Method ("isNotificationMessage.(Landroid/content/Intent;)Z", (s, a) => text (intentExtras (a [0]), "contentText") != null)
+				.Method ("isUninstallTrackingPush.(" + bundle + ")Z", (s, a) => sdkPush (a [0]) && text (a [0], "contentText") == null)
+				.Method ("isValidNotificationVisibility.(I)Z", (s, a) => (int) a [0]! is >= -1 and <= 1)
+				.Method ("getNotificationPriority.(" + payload + ")I", (s, a) => priority (a [0]))
+				.Method ("getOrCreateNotificationChannelId.(" + payload + ")Ljava/lang/String;", (s, a) => text (a [0], "notificationChannelId") ?? defaultChannel)
+				// The manager holds its channels by id.
+				.Method ("getValidNotificationChannel.(Landroid/app/NotificationManager;" + bundle + ")Landroid/app/NotificationChannel;", (s, a) => {
+					var manager = need (a [0], "notification manager");
+					return (text (a [1], "notificationChannelId") is { } id ? manager ["channel:" + id] : null) ?? manager ["channel:" + defaultChannel];
+				})
+				.Method ("requestGeofenceRefreshIfAppropriate.(" + payload + ")Z", (s, a) => flag (a [0], "geofenceRefresh") && flag ((a [0] as JavaObject)? ["configurationProvider"], "geofencesEnabled"))
+				.Method ("wakeScreenIfAppropriate.(" + payload + ")Z", (s, a) => priority (a [0]) > 0 && flag ((a [0] as JavaObject)? ["configurationProvider"], "pushWakeScreenForNotificationEnabled"))
+				.Method ("wakeScreenIfAppropriate.(Landroid/content/Context;" + calvitiaConfig + bundle + ")Z", (s, a) => priority (a [2]) > 0 && flag (a [1], "pushWakeScreenForNotificationEnabled"))
+				.Method ("getNotificationReceiverClass.()Ljava/lang/Class;", (s, a) => JavaVM.Get (Android.Runtime.JNIEnv.FindClass ("com/calvitia/push/CalvitiaNotificationReceiver")))
+				.Method ("getActiveNotificationFactory.()Lcom/calvitia/ICalvitiaNotificationFactory;", (s, a) =>
+					utilsClass.StaticFields.GetValueOrDefault ("activeNotificationFactory") ?? (utilsClass.StaticFields ["activeNotificationFactory"] = JavaVM.New ("com/calvitia/push/CalvitiaNotificationFactory")))
 				.Method ("getNotificationId.(" + payload + ")I", (s, a) => ((JavaObject) a [0]!) ["customNotificationId"] is JavaObject id ? (int) id.Value! : 0);
-			JavaVM.Class ("com/calvitia/push/CalvitiaNotificationStyleFactory")
-				.Method ("getBigTextNotificationStyle.(" + payload + ")Landroidx/core/app/NotificationCompat$BigTextStyle;", (s, a) => {
-					var p = (JavaObject) a [0]!;
-					var style = JavaVM.New ("androidx/core/app/NotificationCompat$BigTextStyle");
-					style ["bigText"] = p ["contentText"];
-					style ["bigContentTitle"] = p ["bigTitleText"];
-					style ["summaryText"] = p ["bigSummaryText"];
-					return style;
+
+			// The default notification factory builds the notification from the extras with the
+			// utilities above; it stands under both packages' factory interfaces.
+			var notifications = JavaVM.Class ("com/calvitia/push/CalvitiaNotificationFactory");
+			notifications.Interfaces.AddRange (new [] { "com/calvitia/ICalvitiaNotificationFactory", "com/garrinia/IGarriniaNotificationFactory" });
+			JavaMethod create = (self, a) => {
+				var p = payloadOf (a [2], a [1]);
+				p ["configurationProvider"] = a [0];
+				var b = JavaVM.New ("androidx/core/app/NotificationCompat$Builder");
+				b ["channelId"] = util ("getOrCreateNotificationChannelId.(" + payload + ")Ljava/lang/String;", new object? [] { p });
+				foreach (var step in new [] { "setTitleIfPresent", "setTickerIfPresent", "setContentIfPresent", "setSummaryTextIfPresentAndSupported", "setAccentColorIfPresentAndSupported", "setCategoryIfPresentAndSupported", "setPriorityIfPresentAndSupported", "setSoundIfPresentAndSupported", "setVisibilityIfPresentAndSupported", "setNotificationBadgeNumberIfPresent", "setSetShowWhen", "setPublicVersionIfPresentAndSupported" })
+					util (step + ".(" + builder + payload + ")V", new object? [] { b, p });
+				util ("setLargeIconIfPresentAndSupported.(" + builder + payload + ")Z", new object? [] { b, p });
+				util ("setSmallIcon.(" + calvitiaConfig + builder + ")I", new [] { a [0], b });
+				util ("setContentIntentIfPresent.(Landroid/content/Context;" + builder + bundle + ")V", new [] { a [1], b, a [2] });
+				util ("setDeleteIntent.(Landroid/content/Context;" + builder + bundle + ")V", new [] { a [1], b, a [2] });
+				style ("setStyleIfSupported.(" + builder + payload + ")V", new object? [] { b, p });
+				var notification = JavaVM.New ("android/app/Notification");
+				foreach (var f in b.Fields)
+					notification [f.Key] = f.Value;
+				return notification;
+			};
+			foreach (var config in new [] { calvitiaConfig, "Lcom/garrinia/configuration/GarriniaConfigurationProvider;" })
+				notifications.Method ("createNotification.(" + config + "Landroid/content/Context;" + bundle + bundle + ")Landroid/app/Notification;", create);
+
+			// Styles: each is filled from the payload; the payload's kind picks one.
+			Func<string, object?, JavaObject> styled = (type, p) => {
+				var made = JavaVM.New ("androidx/core/app/NotificationCompat$" + type);
+				(made ["bigContentTitle"], made ["summaryText"]) = (((JavaObject) p!) ["bigTitleText"], ((JavaObject) p) ["bigSummaryText"]);
+				return made;
+			};
+			const string compat = "Landroidx/core/app/NotificationCompat$";
+			Func<object?, object?> pick = p => flag (p, "conversationalPush") ? style ("getConversationalPushStyle.(" + builder + payload + ")" + compat + "MessagingStyle;", new object? [] { null, p })
+				: flag (p, "pushStory") ? style ("getStoryStyle.(" + builder + payload + ")" + compat + "DecoratedCustomViewStyle;", new object? [] { null, p })
+				: flag (p, "inlineImagePush") ? style ("getInlineImageStyle.(" + payload + builder + ")" + compat + "Style;", new object? [] { p, null })
+				: text (p, "bigImageUrl") != null ? style ("getBigPictureNotificationStyle.(" + payload + ")" + compat + "BigPictureStyle;", new [] { p })
+				: style ("getBigTextNotificationStyle.(" + payload + ")" + compat + "BigTextStyle;", new [] { p });
+			JavaVM.Class (styles)
+				.Method ("getBigTextNotificationStyle.(" + payload + ")" + compat + "BigTextStyle;", (s, a) => {
+					var made = styled ("BigTextStyle", a [0]);
+					made ["bigText"] = ((JavaObject) a [0]!) ["contentText"];
+					return made;
+				})
+				.Method ("getBigTextNotificationStyle.(" + calvitiaConfig + bundle + ")" + compat + "BigTextStyle;", (s, a) =>
+					style ("getBigTextNotificationStyle.(" + payload + ")" + compat + "BigTextStyle;", new object? [] { payloadOf (a [1], null) }))
+				.Method ("getBigPictureNotificationStyle.(" + payload + ")" + compat + "BigPictureStyle;", (s, a) => {
+					var made = styled ("BigPictureStyle", a [0]);
+					made ["bigPicture"] = ((JavaObject) a [0]!) ["bigImageUrl"];
+					return made;
+				})
+				.Method ("getBigPictureNotificationStyle.(Landroid/content/Context;" + bundle + bundle + ")" + compat + "BigPictureStyle;", (s, a) =>
+					style ("getBigPictureNotificationStyle.(" + payload + ")" + compat + "BigPictureStyle;", new object? [] { payloadOf (a [1], a [0]) }))
+				.Method ("getConversationalPushStyle.(" + builder + payload + ")" + compat + "MessagingStyle;", (s, a) => {
+					var made = styled ("MessagingStyle", a [1]);
+					(made ["user"], made ["messages"]) = (((JavaObject) a [1]!) ["conversationReplyPersonId"], ((JavaObject) a [1]!) ["conversationMessages"]);
+					return made;
+				})
+				.Method ("getInlineImageStyle.(" + payload + builder + ")" + compat + "Style;", (s, a) => {
+					var made = styled ("DecoratedCustomViewStyle", a [0]);
+					(made ["contentText"], made ["image"]) = (((JavaObject) a [0]!) ["contentText"], ((JavaObject) a [0]!) ["bigImageUrl"]);
+					return made;
+				})
+				.Method ("getStoryStyle.(" + builder + payload + ")" + compat + "DecoratedCustomViewStyle;", (s, a) => {
+					var made = styled ("DecoratedCustomViewStyle", a [1]);
+					made ["pages"] = ((JavaObject) a [1]!) ["pushStory"];
+					return made;
+				})
+				.Method ("getStoryStyle.(Landroid/content/Context;" + bundle + bundle + builder + ")" + compat + "DecoratedCustomViewStyle;", (s, a) =>
+					style ("getStoryStyle.(" + builder + payload + ")" + compat + "DecoratedCustomViewStyle;", new object? [] { a [3], payloadOf (a [1], a [0]) }))
+				.Method ("getNotificationStyle.(" + builder + payload + ")" + compat + "Style;", (s, a) => pick (a [1]))
+				.Method ("getBigNotificationStyle.(Landroid/content/Context;" + bundle + bundle + builder + ")" + compat + "Style;", (s, a) => pick (payloadOf (a [1], a [0])))
+				.Method ("setStyleIfSupported.(" + builder + payload + ")V", (s, a) => {
+					need (a [0], "builder") ["style"] = pick (a [1]);
+					return null;
 				});
 
 			// Images: the display is the Context's, or the device's when the Context has none; a

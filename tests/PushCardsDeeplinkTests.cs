@@ -40,6 +40,33 @@ public class PushCardsDeeplinkTests {
 		Assert.Contains ($"handleNotificationOpened({JavaVM.Get (context.Handle)}, {JavaVM.Get (intent.Handle)})", JavaVM.Class ("com/calvitia/push/CalvitiaNotificationUtils").Calls);
 	}
 
+	[Fact]
+	public void NotificationUtilitiesAnswerFromTheExtras ()
+	{
+		var extras = new Bundle ();
+		foreach (var (key, value) in new [] { ("title", "Sale"), ("contentText", "Half off"), ("notificationPriority", "2"), ("notificationChannelId", "deals"), ("largeIcon", "https://img/icon.png"), ("bigImageUrl", "https://img/big.png") })
+			extras.PutString (key, value);
+		var rich = new CalvitiaNotificationPayload (extras);
+		var plain = new CalvitiaNotificationPayload (new Bundle ());
+		var loud = new Bundle ();
+		loud.PutString ("notificationPriority", "5");
+		Assert.Equal ((2, 0, 0), (CalvitiaNotificationUtils.GetNotificationPriority (rich), CalvitiaNotificationUtils.GetNotificationPriority (plain), CalvitiaNotificationUtils.GetNotificationPriority (new CalvitiaNotificationPayload (loud))));
+		Assert.NotEqual ("deals", CalvitiaNotificationUtils.GetOrCreateNotificationChannelId (plain));
+		Assert.Equal ("deals", CalvitiaNotificationUtils.GetOrCreateNotificationChannelId (rich));
+		var builder = new AndroidX.Core.App.NotificationCompat.Builder (new Activity (), "deals");
+		Assert.True (CalvitiaNotificationUtils.SetLargeIconIfPresentAndSupported (builder, rich));
+		Assert.False (CalvitiaNotificationUtils.SetLargeIconIfPresentAndSupported (builder, plain));
+
+		Assert.True (CalvitiaNotificationUtils.IsCalvitiaPushMessage (new Intent ().PutExtra ("contentText", "Hi")));
+		Assert.False (CalvitiaNotificationUtils.IsCalvitiaPushMessage (new Intent ().PutExtra ("query", "shoes")));
+		Assert.IsAssignableFrom<AndroidX.Core.App.NotificationCompat.BigPictureStyle> (CalvitiaNotificationStyleFactory.GetNotificationStyle (builder, rich));
+		Assert.IsAssignableFrom<AndroidX.Core.App.NotificationCompat.BigTextStyle> (CalvitiaNotificationStyleFactory.GetNotificationStyle (builder, plain));
+
+		var config = Java.Lang.Object.GetObject<Com.Garrinia.Configuration.GarriniaConfigurationProvider> (JavaVM.New ("com/garrinia/configuration/GarriniaConfigurationProvider").Handle, JniHandleOwnership.DoNotTransfer)!;
+		var notification = CalvitiaNotificationUtils.ActiveNotificationFactory.CreateNotification (config, new Activity (), extras, null)!;
+		Assert.Equal (("Sale", "deals"), (JavaVM.Str (JavaVM.Get (notification.Handle)! ["contentTitle"]), JavaVM.Str (JavaVM.Get (notification.Handle)! ["channelId"])));
+	}
+
 	class Fragment : ContentCardsFragment {
 		public int Refreshes;
 		public override void OnRefresh () => Refreshes++;
