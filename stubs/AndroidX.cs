@@ -11,9 +11,18 @@ using Java.Interop;
 
 namespace Android.Views {
 	public partial class View {
-		[Register ("android/view/View$OnClickListener", "", "")]
+		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
 		public interface IOnClickListener : IJavaObject, IJavaPeerable {
+			[Register ("onClick", "(Landroid/view/View;)V", "GetOnClickHandler:Android.Views.View/IOnClickListenerInvoker, HostStandIn")]
 			void OnClick (View? v);
+		}
+
+		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw=true)]
+		internal sealed class IOnClickListenerInvoker : Java.Lang.Object, IOnClickListener {
+			public IOnClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			public void OnClick (View? v) => JavaVM.Call (JavaVM.Get (Handle)!, "onClick", "(Landroid/view/View;)V", JavaVM.Get (v?.Handle ?? IntPtr.Zero));
+			static Delegate GetOnClickHandler () => new Action<IntPtr, IntPtr, IntPtr> ((env, self, v)
+				=> GetObject<IOnClickListener> (self, JniHandleOwnership.DoNotTransfer)!.OnClick (GetObject<View> (v, JniHandleOwnership.DoNotTransfer)));
 		}
 	}
 
@@ -36,11 +45,20 @@ namespace Android.Views.Animations {
 		public Animation () : base (JavaVM.New ("android/view/animation/Animation").Handle, JniHandleOwnership.TransferLocalRef) { }
 		protected Animation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		[Register ("android/view/animation/Animation$AnimationListener", "", "")]
+		[Register ("android/view/animation/Animation$AnimationListener", "", "Android.Views.Animations.Animation/IAnimationListenerInvoker")]
 		public interface IAnimationListener : IJavaObject, IJavaPeerable {
 			void OnAnimationEnd (Animation? animation);
 			void OnAnimationRepeat (Animation? animation);
 			void OnAnimationStart (Animation? animation);
+		}
+
+		[Register ("android/view/animation/Animation$AnimationListener", DoNotGenerateAcw=true)]
+		internal sealed class IAnimationListenerInvoker : Java.Lang.Object, IAnimationListener {
+			public IAnimationListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			void Fire (string name, Animation? animation) => JavaVM.Call (JavaVM.Get (Handle)!, name, "(Landroid/view/animation/Animation;)V", JavaVM.Get (animation?.Handle ?? IntPtr.Zero));
+			public void OnAnimationEnd (Animation? animation) => Fire ("onAnimationEnd", animation);
+			public void OnAnimationRepeat (Animation? animation) => Fire ("onAnimationRepeat", animation);
+			public void OnAnimationStart (Animation? animation) => Fire ("onAnimationStart", animation);
 		}
 	}
 }

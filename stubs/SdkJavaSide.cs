@@ -2,12 +2,14 @@
  * Stand-in of the SDK's Java classes where they compute something from their input; the rest
  * are plain state in JavaVM. Each method is keyed by its JNI id and works on the Java objects of
  * the table: a Kotlin data class gives its components and copies, a payload made from a Bundle
- * of push extras holds those extras as its fields, the support utilities do their sums, and the
+ * of push extras holds those extras as its fields, the support utilities answer from the clock, a
+ * Random, the display the stand-in plays and an image's PNG header, and the
  * notification utilities, style factory and default notification factory fill a builder, a style
  * and a notification from a payload or its extras, the
  * facade keeps the current user, the push token and an install id made when it is first got;
- * the in-app message manager, view wrapper, HTML view and preparer do their small part of showing
- * a message.
+ * the in-app message manager, default view factory, view wrapper with its listeners, HTML view and
+ * preparer do their small part of showing a message, and the content cards fragment's runnables run
+ * against it.
  */
 using System;
 using System.Collections.Generic;
@@ -433,7 +435,19 @@ namespace HostStandIn {
 					.Method ("getHtmlInAppMessageActionListener.()L" + package + "/listeners/IHtmlInAppMessageActionListener;", (self, a) => self! ["customHtmlInAppMessageActionListener"])
 					.Method ("getInAppMessageAnimationFactory.()L" + package + "/IInAppMessageAnimationFactory;", (self, a) => self! ["customInAppMessageAnimationFactory"])
 					.Method ("getInAppMessageManagerListener.()L" + package + "/listeners/IInAppMessageManagerListener;", (self, a) => self! ["customInAppMessageManagerListener"])
-					.Method ("getInAppMessageViewWrapperFactory.()L" + package + "/IInAppMessageViewWrapperFactory;", (self, a) => self! ["customInAppMessageViewWrapperFactory"]);
+					.Method ("getInAppMessageViewWrapperFactory.()L" + package + "/IInAppMessageViewWrapperFactory;", (self, a) => self! ["customInAppMessageViewWrapperFactory"])
+					.Method ("getDefaultInAppMessageViewFactory.(" + (package == "com/garrinia/ui/inappmessage" ? "Lcom/garrinia/models/IInAppMessage;" : calvitiaMessage) + ")L" + package + "/IInAppMessageViewFactory;", (self, a) =>
+						self! ["defaultInAppMessageViewFactory"] ??= JavaVM.New (package + (package == "com/garrinia/ui/inappmessage" ? "/factories" : "") + "/DefaultInAppMessageViewFactory"));
+			// The default view factories make a plain view that holds the message.
+			foreach (var (package, message) in new [] { ("com/calvitia/ui/inappmessage", calvitiaMessage), ("com/garrinia/ui/inappmessage/factories", "Lcom/garrinia/models/IInAppMessage;") }) {
+				var views = JavaVM.Class (package + "/DefaultInAppMessageViewFactory");
+				views.Interfaces.Add (package.Replace ("/factories", "") + "/IInAppMessageViewFactory");
+				views.Method ("createInAppMessageView.(Landroid/app/Activity;" + message + ")Landroid/view/View;", (s, a) => {
+					var made = JavaVM.New ("android/view/View");
+					made ["inAppMessage"] = a [1];
+					return made;
+				});
+			}
 
 			const string managerListener = "()Lcom/calvitia/ui/inappmessage/listeners/IInAppMessageManagerListener;";
 			const string viewFactory = "(" + calvitiaMessage + ")Lcom/calvitia/ui/inappmessage/IInAppMessageViewFactory;";
@@ -459,10 +473,10 @@ namespace HostStandIn {
 				.Method ("getInAppMessageViewFactory." + viewFactory, (self, a) =>
 					self! ["customInAppMessageViewFactory"] ?? JavaVM.Call (self, "getDefaultInAppMessageViewFactory", viewFactory, a [0]))
 				// Takes the newest message, asks the manager listener whether to show it now, and if so
-				// makes its view, wraps it and opens the wrapper in the activity.
+				// displays it.
 				.Method ("requestDisplayInAppMessage.()Z", (self, a) => {
 					var messages = (self! ["inAppMessageStack"] as JavaObject)?.Value as List<object?>;
-					if (self ["activity"] is not JavaObject activity || messages is not { Count: > 0 })
+					if (self ["activity"] == null || messages is not { Count: > 0 })
 						return false;
 					var message = messages [^1];
 					messages.RemoveAt (messages.Count - 1);
@@ -473,30 +487,45 @@ namespace HostStandIn {
 						messages.Add (message);
 					if (answer != operations.StaticFields ["DISPLAY_NOW"])
 						return false;
+					JavaVM.Call (self, "displayInAppMessage", "(" + calvitiaMessage + "Z)V", message, false);
+					return true;
+				})
+				// Makes the message's view, wraps it and opens the wrapper in the activity.
+				.Method ("displayInAppMessage.(" + calvitiaMessage + "Z)V", (self, a) => {
+					if (self! ["activity"] is not JavaObject activity)
+						return null;
+					var message = a [0];
 					var messageView = JavaVM.Call (need (JavaVM.Call (self, "getInAppMessageViewFactory", viewFactory, message), "view factory"), "createInAppMessageView", "(Landroid/app/Activity;" + calvitiaMessage + ")Landroid/view/View;", activity, message);
 					var lifecycle = self ["inAppMessageViewLifecycleListener"] ??= JavaVM.New ("com/calvitia/ui/inappmessage/listeners/DefaultInAppMessageViewLifecycleListener");
 					var opened = need (JavaVM.Call (need (JavaVM.Call (self, "getInAppMessageViewWrapperFactory", wrapperFactory), "view wrapper factory"), "createInAppMessageViewWrapper", Wrapping ("com/calvitia", calvitiaMessage) + "Lcom/calvitia/ui/inappmessage/IInAppMessageViewWrapper;", messageView, message, lifecycle, null, null, null, messageView), "view wrapper");
 					JavaVM.Call (opened, "open", "(Landroid/app/Activity;)V", activity);
 					self ["inAppMessageViewWrapper"] = opened;
-					return true;
+					return null;
 				})
 				.Method ("hideCurrentlyDisplayingInAppMessage.(Z)V", (self, a) => {
 					if (self! ["inAppMessageViewWrapper"] is JavaObject open)
 						JavaVM.Call (open, "close", "()V");
-					self ["inAppMessageViewWrapper"] = null;
+					JavaVM.Call (self, "resetAfterInAppMessageClose", "()V");
 					return null;
-				});
+				})
+				.Method ("resetAfterInAppMessageClose.()V", (self, a) => { self! ["inAppMessageViewWrapper"] = null; return null; });
 
-			const string view = "Landroid/view/View;";
-			var fields = new [] { "mInAppMessageView", "mInAppMessage", "mInAppMessageViewLifecycleListener", "mGarriniaConfigurationProvider", "mOpeningAnimation", "mClosingAnimation", "mClickableInAppMessageView" };
+			// The view wrapper asks its overridable hooks for the parent, the layout parameters and
+			// its listeners, puts the listeners on the message view, its close button and its button
+			// views, and adds the view; each listener holds the wrapper and does its step when Java
+			// fires it. The stand-in runs an animation at once, so its listener ends it at start.
+			const string view = "Landroid/view/View;", animation = "Landroid/view/animation/Animation;", clickListener = "()Landroid/view/View$OnClickListener;";
+			var fields = new [] { "mInAppMessageView", "mInAppMessage", "mInAppMessageViewLifecycleListener", "mGarriniaConfigurationProvider", "mOpeningAnimation", "mClosingAnimation", "mClickableInAppMessageView", "mButtonViews", "mCloseButton" };
 			Func<JavaObject, object?[], JavaObject> fill = (w, a) => {
-				for (int i = 0; i < fields.Length; i++)
+				for (int i = 0; i < a.Length; i++)
 					w [fields [i]] = a [i];
 				return w;
 			};
 			foreach (var (sdk, message, wrapper, factory) in new [] {
 				("com/garrinia", "Lcom/garrinia/models/IInAppMessage;", "com/garrinia/ui/inappmessage/DefaultInAppMessageViewWrapper", "com/garrinia/ui/inappmessage/factories/GarriniaInAppMessageViewWrapperFactory"),
 				("com/calvitia", calvitiaMessage, "com/calvitia/ui/inappmessage/DefaultInAppMessageViewWrapper", "com/calvitia/ui/inappmessage/DefaultInAppMessageViewWrapperFactory") }) {
+				string models = sdk == "com/garrinia" ? "com/garrinia/models/" : "com/calvitia/models/inappmessage/", closer = "L" + sdk + "/ui/inappmessage/InAppMessageCloser;";
+				string lifecycleType = "L" + sdk + "/ui/inappmessage/listeners/IInAppMessageViewLifecycleListener;", buttons = "Ljava/util/List;" + view;
 				Action<JavaObject, string, bool> tell = (w, name, withView) => {
 					if (w ["mInAppMessageViewLifecycleListener"] is JavaObject listener) {
 						if (withView)
@@ -505,25 +534,105 @@ namespace HostStandIn {
 							JavaVM.Call (listener, name, "(" + message + ")V", w ["mInAppMessage"]);
 					}
 				};
+				Func<JavaObject, JavaObject> closerOf = w => {
+					var made = JavaVM.New (sdk + "/ui/inappmessage/InAppMessageCloser");
+					made ["inAppMessageViewWrapper"] = w;
+					return made;
+				};
+				// One listener class per hook: its Java type, the method Java fires and the wrapper's step.
+				foreach (var (name, type, fired, step) in new (string, string, string, Action<JavaObject, object?[]>) [] {
+					("ClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, a) =>
+						JavaVM.Call ((JavaObject) w ["mInAppMessageViewLifecycleListener"]!, "onClicked", "(" + closer + view + message + ")V", closerOf (w), a [0], w ["mInAppMessage"])),
+					("CloseClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, a) => JavaVM.Call (w, "close", "()V")),
+					("ButtonClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, a) =>
+						JavaVM.Call ((JavaObject) w ["mInAppMessageViewLifecycleListener"]!, "onButtonClicked", "(" + closer + "L" + models + "MessageButton;L" + models + "IInAppMessageImmersive;)V", closerOf (w), (a [0] as JavaObject)? ["messageButton"], w ["mInAppMessage"])),
+					("AnimationListener", "android/view/animation/Animation$AnimationListener", "", (w, a) => { }),
+					("DismissCallbacks", sdk + "/ui/inappmessage/listeners/SwipeDismissTouchListener$DismissCallbacks", "onDismiss.(" + view + "Ljava/lang/Object;)V", (w, a) => {
+						tell (w, "onDismissed", true);
+						JavaVM.Call (w, "close", "()V");
+					}),
+					("TouchAwareListener", sdk + "/ui/inappmessage/listeners/TouchAwareSwipeDismissTouchListener$ITouchListener", "", (w, a) => { }) }) {
+					var listenerClass = JavaVM.Class (wrapper + "$" + name);
+					listenerClass.Interfaces.Add (type);
+					if (fired != "")
+						listenerClass.Method (fired, (self, a) => { step ((JavaObject) self! ["wrapper"]!, a); return null; });
+				}
+				JavaVM.Class (wrapper + "$AnimationListener").Method ("onAnimationEnd.(" + animation + ")V", (self, a) => {
+					var w = (JavaObject) self! ["wrapper"]!;
+					if ((bool) self ["opening"]!)
+						tell (w, "afterOpened", true);
+					else
+						JavaVM.Call (w, "closeInAppMessageView", "()V");
+					return null;
+				});
+				Func<string, JavaMethod> listenerOf = name => (self, a) => {
+					var made = JavaVM.New (wrapper + "$" + name);
+					made ["wrapper"] = self;
+					if (a.Length > 0)
+						made ["opening"] = a [0];
+					return made;
+				};
+				Action<JavaObject, object?> animate = (w, opening) => {
+					var anim = (JavaObject) w [(bool) opening! ? "mOpeningAnimation" : "mClosingAnimation"]!;
+					var listener = (JavaObject) JavaVM.Call (w, "createAnimationListener", "(Z)Landroid/view/animation/Animation$AnimationListener;", opening)!;
+					anim ["animationListener"] = listener;
+					JavaVM.Call (listener, "onAnimationEnd", "(" + animation + ")V", anim);
+				};
 				var wrapperClass = JavaVM.Class (wrapper);
 				wrapperClass.Interfaces.Add (sdk + "/ui/inappmessage/IInAppMessageViewWrapper");
 				wrapperClass
 					.Method ("<init>." + Wrapping (sdk, message) + "V", (self, a) => { fill (self!, a); return null; })
+					.Method ("<init>." + Wrapping (sdk, message).TrimEnd (')') + buttons + ")V", (self, a) => { fill (self!, a); return null; })
 					.Method ("getInAppMessage.()" + message, (self, a) => self! ["mInAppMessage"])
 					.Method ("getInAppMessageView.()" + view, (self, a) => self! ["mInAppMessageView"])
 					.Method ("getIsAnimatingClose.()Z", (self, a) => self! ["mIsAnimatingClose"] ?? false)
+					.Method ("getParentViewGroup.(Landroid/app/Activity;)Landroid/view/ViewGroup;", (self, a) => need (a [0], "activity") ["content"] ??= JavaVM.New ("android/view/ViewGroup", new List<object?> ()))
+					.Method ("getLayoutParams.(" + message + ")Landroid/view/ViewGroup$LayoutParams;", (self, a) => {
+						var made = JavaVM.New ("android/view/ViewGroup$LayoutParams");
+						(made ["width"], made ["height"]) = (-1, -2);
+						return made;
+					})
+					.Method ("createClickListener." + clickListener, listenerOf ("ClickListener"))
+					.Method ("createCloseInAppMessageClickListener." + clickListener, listenerOf ("CloseClickListener"))
+					.Method ("createButtonClickListener." + clickListener, listenerOf ("ButtonClickListener"))
+					.Method ("createAnimationListener.(Z)Landroid/view/animation/Animation$AnimationListener;", listenerOf ("AnimationListener"))
+					.Method ("createDismissCallbacks.()L" + sdk + "/ui/inappmessage/listeners/SwipeDismissTouchListener$DismissCallbacks;", listenerOf ("DismissCallbacks"))
+					.Method ("createTouchAwareListener.()L" + sdk + "/ui/inappmessage/listeners/TouchAwareSwipeDismissTouchListener$ITouchListener;", listenerOf ("TouchAwareListener"))
+					.Method ("addInAppMessageViewToViewGroup.(Landroid/view/ViewGroup;" + message + view + lifecycleType + ")V", (self, a) => {
+						((List<object?>) need (a [0], "parent").Value!).Add (a [2]);
+						self! ["parent"] = a [0];
+						return null;
+					})
 					.Method ("open.(Landroid/app/Activity;)V", (self, a) => {
-						var content = (JavaObject) (((JavaObject) a [0]!) ["content"] ??= JavaVM.New ("android/view/ViewGroup", new List<object?> ()));
-						tell (self!, "beforeOpened", true);
-						((List<object?>) content.Value!).Add (self ["mInAppMessageView"]);
-						self ["parent"] = content;
-						tell (self, "afterOpened", true);
+						var parent = JavaVM.Call (self!, "getParentViewGroup", "(Landroid/app/Activity;)Landroid/view/ViewGroup;", a [0]);
+						var messageView = need (self ["mInAppMessageView"], "message view");
+						messageView ["layoutParams"] = JavaVM.Call (self, "getLayoutParams", "(" + message + ")Landroid/view/ViewGroup$LayoutParams;", self ["mInAppMessage"]);
+						((self ["mClickableInAppMessageView"] as JavaObject) ?? messageView) ["onClickListener"] = JavaVM.Call (self, "createClickListener", clickListener);
+						if (self ["mCloseButton"] is JavaObject close)
+							close ["onClickListener"] = JavaVM.Call (self, "createCloseInAppMessageClickListener", clickListener);
+						foreach (var button in ((self ["mButtonViews"] as JavaObject)?.Value as List<object?>)?.OfType<JavaObject> () ?? Enumerable.Empty<JavaObject> ())
+							button ["onClickListener"] = JavaVM.Call (self, "createButtonClickListener", clickListener);
+						messageView ["dismissCallbacks"] = JavaVM.Call (self, "createDismissCallbacks", "()L" + sdk + "/ui/inappmessage/listeners/SwipeDismissTouchListener$DismissCallbacks;");
+						messageView ["touchListener"] = JavaVM.Call (self, "createTouchAwareListener", "()L" + sdk + "/ui/inappmessage/listeners/TouchAwareSwipeDismissTouchListener$ITouchListener;");
+						tell (self, "beforeOpened", true);
+						JavaVM.Call (self, "addInAppMessageViewToViewGroup", "(Landroid/view/ViewGroup;" + message + view + lifecycleType + ")V", parent, self ["mInAppMessage"], messageView, self ["mInAppMessageViewLifecycleListener"]);
+						if (self ["mOpeningAnimation"] != null)
+							animate (self, true);
+						else
+							tell (self, "afterOpened", true);
 						return null;
 					})
 					.Method ("close.()V", (self, a) => {
 						self! ["mIsAnimatingClose"] = true;
 						tell (self, "beforeClosed", true);
-						if (self ["parent"] is JavaObject parent)
+						if (self ["mClosingAnimation"] != null)
+							animate (self, false);
+						else
+							JavaVM.Call (self, "closeInAppMessageView", "()V");
+						return null;
+					})
+					.Method ("closeInAppMessageView.()V", (self, a) => {
+						if (self! ["parent"] is JavaObject parent)
 							((List<object?>) parent.Value!).Remove (self ["mInAppMessageView"]);
 						self ["parent"] = null;
 						self ["mIsAnimatingClose"] = false;
@@ -532,8 +641,46 @@ namespace HostStandIn {
 					});
 				var factoryClass = JavaVM.Class (factory);
 				factoryClass.Interfaces.Add (sdk + "/ui/inappmessage/IInAppMessageViewWrapperFactory");
-				factoryClass.Method ("createInAppMessageViewWrapper." + Wrapping (sdk, message) + "L" + sdk + "/ui/inappmessage/IInAppMessageViewWrapper;", (s, a) => fill (JavaVM.New (wrapper), a));
+				factoryClass
+					.Method ("createInAppMessageViewWrapper." + Wrapping (sdk, message) + "L" + sdk + "/ui/inappmessage/IInAppMessageViewWrapper;", (s, a) => fill (JavaVM.New (wrapper), a))
+					.Method ("createInAppMessageViewWrapper." + Wrapping (sdk, message).TrimEnd (')') + buttons + ")L" + sdk + "/ui/inappmessage/IInAppMessageViewWrapper;", (s, a) => fill (JavaVM.New (wrapper), a));
 			}
+
+			// An immersive message records a button's click; the default HTML action listener records
+			// an action and leaves it to the SDK.
+			JavaVM.Class ("com/calvitia/models/inappmessage/InAppMessageImmersiveBase")
+				.Method ("logButtonClick.(Lcom/calvitia/models/inappmessage/MessageButton;)Z", (self, a) => {
+					if (a [0] is not JavaObject button)
+						return false;
+					(self! ["mButtonClickLogged"], self ["mButtonIdClicked"]) = (true, button ["id"]);
+					return true;
+				});
+			foreach (var action in new [] { "onCustomEventFired", "onNewsfeedClicked", "onOtherUrlAction" })
+				JavaVM.Class ("com/calvitia/ui/inappmessage/listeners/DefaultHtmlInAppMessageActionListener")
+					.Method (action + ".(" + calvitiaMessage + "Ljava/lang/String;Landroid/os/Bundle;)Z", (self, a) => {
+						self!.Calls.Add (action + "(" + string.Join (", ", a.Select (x => JavaVM.Str (x) ?? "null")) + ")");
+						return false;
+					});
+
+			// The content cards fragment's runnables hold the fragment (and the event) and run against it.
+			const string fragment = "com/calvitia/ui/contentcards/ContentCardsFragment", updated = "Lcom/calvitia/events/ContentCardsUpdatedEvent;";
+			JavaVM.Class (fragment)
+				.Method ("getContentCardUpdateRunnable.(" + updated + ")Ljava/lang/Runnable;", (self, a) => {
+					var made = JavaVM.New (fragment + "$ContentCardsUpdateRunnable");
+					(made ["fragment"], made ["event"]) = (self, a [0]);
+					return made;
+				})
+				.Method ("getNetworkUnavailableRunnable.()Ljava/lang/Runnable;", (self, a) => {
+					var made = JavaVM.New (fragment + "$NetworkUnavailableRunnable");
+					made ["fragment"] = self;
+					return made;
+				});
+			JavaVM.Class (fragment + "$ContentCardsUpdateRunnable").Method ("run.()V", (self, a) =>
+				JavaVM.Call (need (self! ["fragment"], "fragment"), "handleContentCardsUpdatedEvent", "(" + updated + ")V", self ["event"]));
+			JavaVM.Class (fragment + "$NetworkUnavailableRunnable").Method ("run.()V", (self, a) => {
+				need (self! ["fragment"], "fragment").Calls.Add ("networkUnavailable()");
+				return null;
+			});
 
 			Func<JavaObject, JavaObject> webView = html => (JavaObject) (html ["mMessageWebView"] ??= JavaVM.New ("android/webkit/WebView"));
 			Func<JavaObject, object?, object?, object?> load = (html, body, baseUrl) => {

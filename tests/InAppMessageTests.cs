@@ -170,6 +170,44 @@ public class InAppMessageTests {
 		Assert.Equal (new [] { "beforeOpened", "afterOpened", "beforeClosed", "afterClosed" }, lifecycle.Seen);
 	}
 
+	class AppWrapper : DefaultInAppMessageViewWrapper {
+		public ViewGroup? Parent;
+		public int Made;
+		public AppWrapper (View view, IInAppMessage message, Com.Garrinia.UI.Inappmessage.Listeners.IInAppMessageViewLifecycleListener lifecycle) : base (view, message, lifecycle, null!, null!, null!, view) { }
+		protected override ViewGroup GetParentViewGroup (Activity activity) => Parent = base.GetParentViewGroup (activity);
+		protected override View.IOnClickListener CreateClickListener () { Made++; return base.CreateClickListener (); }
+	}
+
+	[Fact]
+	public void DefaultViewFactoryAndTheAppsWrapperHooksShowMessages ()
+	{
+		var manager = new CalvitiaInAppMessageManager ();
+		var activity = new Activity ();
+		manager.RegisterInAppMessageManager (activity);
+		var newest = Message ("com/calvitia/models/inappmessage/IInAppMessage");
+		manager.AddInAppMessage (Wrap<Com.Calvitia.Models.Inappmessage.IInAppMessage> (Message ("com/calvitia/models/inappmessage/IInAppMessage")));
+		manager.AddInAppMessage (Wrap<Com.Calvitia.Models.Inappmessage.IInAppMessage> (newest));
+		Assert.True (manager.RequestDisplayInAppMessage ());
+		var content = Items (JavaVM.Get (activity.Handle)! ["content"]);
+		Assert.Same (newest, ((JavaObject) Assert.Single (content)!) ["inAppMessage"]);
+		manager.HideCurrentlyDisplayingInAppMessage (false);
+		Assert.Empty (content);
+
+		var view = new View ();
+		var lifecycle = new Lifecycle ();
+		var wrapper = new AppWrapper (view, Wrap<IInAppMessage> (Message ("com/garrinia/models/IInAppMessage")), lifecycle);
+		wrapper.Open (activity);
+		Assert.Equal ((1, JavaVM.Get (activity.Handle)! ["content"]), (wrapper.Made, JavaVM.Get (wrapper.Parent!.Handle)));
+		JavaVM.Call ((JavaObject) JavaVM.Get (view.Handle)! ["onClickListener"]!, "onClick", "(Landroid/view/View;)V", JavaVM.Get (view.Handle));
+		Assert.Contains ("clicked", lifecycle.Seen);
+		wrapper.Close ();
+		Assert.Empty (content);
+
+		var modal = new Com.Calvitia.Models.Inappmessage.InAppMessageModal ();
+		Assert.True (modal.LogButtonClick (Wrap<Com.Calvitia.Models.Inappmessage.MessageButton> (JavaVM.New ("com/calvitia/models/inappmessage/MessageButton"))));
+		Assert.False (modal.LogButtonClick (null!));
+	}
+
 	[Fact]
 	public void HtmlAndImageViewsTakeTheirSettings ()
 	{

@@ -5,6 +5,7 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Com.Calvitia;
+using Com.Calvitia.Events;
 using Com.Calvitia.Push;
 using Com.Calvitia.UI.Actions;
 using Com.Calvitia.UI.Contentcards;
@@ -69,7 +70,11 @@ public class PushCardsDeeplinkTests {
 
 	class Fragment : ContentCardsFragment {
 		public int Refreshes;
+		public readonly List<IntPtr> Updates = new ();
 		public override void OnRefresh () => Refreshes++;
+		protected override void HandleContentCardsUpdatedEvent (ContentCardsUpdatedEvent? e) => Updates.Add (e!.Handle);
+		public Java.Lang.IRunnable Update (ContentCardsUpdatedEvent e) => GetContentCardUpdateRunnable (e);
+		public Java.Lang.IRunnable Unavailable () => GetNetworkUnavailableRunnable ();
 	}
 
 	[Fact]
@@ -88,11 +93,13 @@ public class PushCardsDeeplinkTests {
 		plain.ContentCardUpdateHandler = Java.Lang.Object.GetObject<Com.Calvitia.UI.Contentcards.Handlers.IContentCardsUpdateHandler> (handler.Handle, JniHandleOwnership.DoNotTransfer);
 		Assert.Equal (handler.Handle, plain.ContentCardUpdateHandler!.Handle);
 
-		var java = JavaVM.New ("com/calvitia/ui/contentcards/ContentCardsFragment$NetworkUnavailableRunnable");
-		var runnable = Java.Lang.Object.GetObject<Java.Lang.IRunnable> (java.Handle, JniHandleOwnership.DoNotTransfer)!;
+		var runnable = mine.Unavailable ();
 		Assert.Equal ("NetworkUnavailableRunnable", runnable.GetType ().Name);
 		runnable.Run ();
-		Assert.Equal ("run()", Assert.Single (java.Calls));
+		Assert.Equal ("networkUnavailable()", Assert.Single (JavaVM.Get (mine.Handle)!.Calls));
+		var e = Java.Lang.Object.GetObject<ContentCardsUpdatedEvent> (JavaVM.New ("com/calvitia/events/ContentCardsUpdatedEvent").Handle, JniHandleOwnership.DoNotTransfer)!;
+		mine.Update (e).Run ();
+		Assert.Equal (e.Handle, Assert.Single (mine.Updates));
 	}
 
 	class Deeplinks : Java.Lang.Object, ICalvitiaDeeplinkHandler {

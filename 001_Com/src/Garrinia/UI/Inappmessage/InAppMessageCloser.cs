@@ -41,6 +41,13 @@ namespace Com.Garrinia.UI.Inappmessage.Listeners {
 		public interface IDismissCallbacks : global::Android.Runtime.IJavaObject {
 		}
 
+		[Register ("com/garrinia/ui/inappmessage/listeners/SwipeDismissTouchListener$DismissCallbacks", DoNotGenerateAcw=true)]
+		internal sealed class IDismissCallbacksInvoker : global::Java.Lang.Object, IDismissCallbacks {
+			public IDismissCallbacksInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+		}
+
 		protected SwipeDismissTouchListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -51,6 +58,13 @@ namespace Com.Garrinia.UI.Inappmessage.Listeners {
 
 		[Register ("com/garrinia/ui/inappmessage/listeners/TouchAwareSwipeDismissTouchListener$ITouchListener")]
 		public interface ITouchListener : global::Android.Runtime.IJavaObject {
+		}
+
+		[Register ("com/garrinia/ui/inappmessage/listeners/TouchAwareSwipeDismissTouchListener$ITouchListener", DoNotGenerateAcw=true)]
+		internal sealed class ITouchListenerInvoker : global::Java.Lang.Object, ITouchListener {
+			public ITouchListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
 		}
 
 		protected TouchAwareSwipeDismissTouchListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
