@@ -148,8 +148,9 @@ namespace HostStandIn {
 
 			// Notification building: the builder and style take what the payload holds, under the keys
 			// that the payload's getters read; a few that it has no getter for are named here: title,
-			// accentColor, notificationPriority, bigImageUrl, pushStory, geofenceRefresh. A push is the
-			// SDK's when its extras hold a key that a payload getter reads.
+			// accentColor, notificationPriority, bigImageUrl, pushStory, geofenceRefresh, and the
+			// configuration's smallNotificationIcon, geofencesEnabled and pushWakeScreenForNotificationEnabled.
+			// A push is the SDK's when its extras hold a key that a payload getter reads.
 			const string builder = "Landroidx/core/app/NotificationCompat$Builder;", payloadClass = "com/garrinia/models/push/CalvitiaNotificationPayload", payload = "L" + payloadClass + ";";
 			const string utils = "com/calvitia/push/CalvitiaNotificationUtils", styles = "com/calvitia/push/CalvitiaNotificationStyleFactory", bundle = "Landroid/os/Bundle;", defaultChannel = "default_notification_channel";
 			const string calvitiaConfig = "Lcom/calvitia/configuration/CalvitiaConfigurationProvider;";
