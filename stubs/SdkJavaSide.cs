@@ -154,9 +154,9 @@ namespace HostStandIn {
 			const string builder = "Landroidx/core/app/NotificationCompat$Builder;", payloadClass = "com/garrinia/models/push/CalvitiaNotificationPayload", payload = "L" + payloadClass + ";";
 			const string utils = "com/calvitia/push/CalvitiaNotificationUtils", styles = "com/calvitia/push/CalvitiaNotificationStyleFactory", bundle = "Landroid/os/Bundle;", defaultChannel = "default_notification_channel";
 			const string calvitiaConfig = "Lcom/calvitia/configuration/CalvitiaConfigurationProvider;";
-			Func<HashSet<string>> payloadKeys = () => JavaVM.Bound (payloadClass)!.GetProperties ()
+			var payloadKeys = new Lazy<HashSet<string>> (() => JavaVM.Bound (payloadClass)!.GetProperties ()
 				.Select (p => p.GetMethod?.GetCustomAttribute<Android.Runtime.RegisterAttribute> ()?.Name).OfType<string> ()
-				.Select (n => n.StartsWith ("is") ? n.Substring (2) : n.Substring (3)).Select (n => char.ToLowerInvariant (n [0]) + n.Substring (1)).ToHashSet ();
+				.Select (n => n.StartsWith ("is") ? n.Substring (2) : n.Substring (3)).Select (n => char.ToLowerInvariant (n [0]) + n.Substring (1)).ToHashSet ());
 			Func<object?, string, string?> text = (o, key) => JavaVM.Str ((o as JavaObject)? [key]) is { Length: > 0 } v ? v : null;
 			Func<object?, string, int?> number = (o, key) => (o as JavaObject)? [key] is JavaObject { Value: int i } ? i : int.TryParse (text (o, key), out var n) ? n : null;
 			Func<object?, string, bool> flag = (o, key) => (o as JavaObject)? [key] is true or JavaObject { Value: true } || text (o, key) == "true";
@@ -179,7 +179,7 @@ namespace HostStandIn {
 				(intent ["requestCode"], intent ["flags"]) = (JavaVM.Invoke (null, intents.Name, "getRequestCode.()I", Array.Empty<object?> ()), JavaVM.Invoke (null, intents.Name, "getDefaultPendingIntentFlags.()I", Array.Empty<object?> ()));
 				return intent;
 			};
-			Func<object?, bool> sdkPush = extras => extras is JavaObject e && e.Fields.Keys.Any (payloadKeys ().Contains);
+			Func<object?, bool> sdkPush = extras => extras is JavaObject e && e.Fields.Keys.Any (payloadKeys.Value.Contains);
 			Func<object?, JavaObject?> intentExtras = intent => {
 				if (intent is not JavaObject i)
 					return null;
@@ -540,32 +540,30 @@ namespace HostStandIn {
 					made ["inAppMessageViewWrapper"] = w;
 					return made;
 				};
-				// One listener class per hook: its Java type, the method Java fires and the wrapper's step.
-				foreach (var (name, type, fired, step) in new (string, string, string, Action<JavaObject, object?[]>) [] {
-					("ClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, a) =>
+				// One listener class per hook: its Java type, the method Java fires and the wrapper's step
+				// (given the wrapper, the listener and the call's arguments).
+				foreach (var (name, type, fired, step) in new (string, string, string, Action<JavaObject, JavaObject, object?[]>) [] {
+					("ClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, l, a) =>
 						JavaVM.Call ((JavaObject) w ["mInAppMessageViewLifecycleListener"]!, "onClicked", "(" + closer + view + message + ")V", closerOf (w), a [0], w ["mInAppMessage"])),
-					("CloseClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, a) => JavaVM.Call (w, "close", "()V")),
-					("ButtonClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, a) =>
+					("CloseClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, l, a) => JavaVM.Call (w, "close", "()V")),
+					("ButtonClickListener", "android/view/View$OnClickListener", "onClick.(" + view + ")V", (w, l, a) =>
 						JavaVM.Call ((JavaObject) w ["mInAppMessageViewLifecycleListener"]!, "onButtonClicked", "(" + closer + "L" + models + "MessageButton;L" + models + "IInAppMessageImmersive;)V", closerOf (w), (a [0] as JavaObject)? ["messageButton"], w ["mInAppMessage"])),
-					("AnimationListener", "android/view/animation/Animation$AnimationListener", "", (w, a) => { }),
-					("DismissCallbacks", sdk + "/ui/inappmessage/listeners/SwipeDismissTouchListener$DismissCallbacks", "onDismiss.(" + view + "Ljava/lang/Object;)V", (w, a) => {
+					("AnimationListener", "android/view/animation/Animation$AnimationListener", "onAnimationEnd.(" + animation + ")V", (w, l, a) => {
+						if ((bool) l ["opening"]!)
+							tell (w, "afterOpened", true);
+						else
+							JavaVM.Call (w, "closeInAppMessageView", "()V");
+					}),
+					("DismissCallbacks", sdk + "/ui/inappmessage/listeners/SwipeDismissTouchListener$DismissCallbacks", "onDismiss.(" + view + "Ljava/lang/Object;)V", (w, l, a) => {
 						tell (w, "onDismissed", true);
 						JavaVM.Call (w, "close", "()V");
 					}),
-					("TouchAwareListener", sdk + "/ui/inappmessage/listeners/TouchAwareSwipeDismissTouchListener$ITouchListener", "", (w, a) => { }) }) {
+					("TouchAwareListener", sdk + "/ui/inappmessage/listeners/TouchAwareSwipeDismissTouchListener$ITouchListener", "", (w, l, a) => { }) }) {
 					var listenerClass = JavaVM.Class (wrapper + "$" + name);
 					listenerClass.Interfaces.Add (type);
 					if (fired != "")
-						listenerClass.Method (fired, (self, a) => { step ((JavaObject) self! ["wrapper"]!, a); return null; });
+						listenerClass.Method (fired, (self, a) => { step ((JavaObject) self! ["wrapper"]!, self, a); return null; });
 				}
-				JavaVM.Class (wrapper + "$AnimationListener").Method ("onAnimationEnd.(" + animation + ")V", (self, a) => {
-					var w = (JavaObject) self! ["wrapper"]!;
-					if ((bool) self ["opening"]!)
-						tell (w, "afterOpened", true);
-					else
-						JavaVM.Call (w, "closeInAppMessageView", "()V");
-					return null;
-				});
 				Func<string, JavaMethod> listenerOf = name => (self, a) => {
 					var made = JavaVM.New (wrapper + "$" + name);
 					made ["wrapper"] = self;
