@@ -429,7 +429,11 @@ namespace HostStandIn {
 			const string calvitiaMessage = "Lcom/calvitia/models/inappmessage/IInAppMessage;", operation = "Lcom/calvitia/ui/inappmessage/InAppMessageOperation;";
 			JavaVM.Class ("com/calvitia/ui/inappmessage/listeners/DefaultInAppMessageManagerListener")
 				.Method ("beforeInAppMessageDisplayed.(" + calvitiaMessage + ")" + operation, (self, a) => operations.StaticFields ["DISPLAY_NOW"]);
-			foreach (var (managerClass, package) in new [] { ("com/calvitia/ui/inappmessage/InAppMessageManagerBase", "com/calvitia/ui/inappmessage"), ("com/garrinia/ui/inappmessage/GarriniaInAppMessageManagerBase", "com/garrinia/ui/inappmessage") })
+			// Each manager base falls back to its package's default view factory, which makes a plain
+			// view that holds the message.
+			foreach (var (managerClass, package, message, defaultViews) in new [] {
+				("com/calvitia/ui/inappmessage/InAppMessageManagerBase", "com/calvitia/ui/inappmessage", calvitiaMessage, "com/calvitia/ui/inappmessage/DefaultInAppMessageViewFactory"),
+				("com/garrinia/ui/inappmessage/GarriniaInAppMessageManagerBase", "com/garrinia/ui/inappmessage", "Lcom/garrinia/models/IInAppMessage;", "com/garrinia/ui/inappmessage/factories/DefaultInAppMessageViewFactory") }) {
 				JavaVM.Class (managerClass)
 					.Method ("getDoesBackButtonDismissInAppMessageView.()Z", (self, a) => self! ["backButtonDismissesInAppMessageView"] ?? false)
 					.Method ("getDoesClickOutsideModalViewDismissInAppMessageView.()Z", (self, a) => self! ["clickOutsideModalViewDismissInAppMessageView"] ?? false)
@@ -437,12 +441,10 @@ namespace HostStandIn {
 					.Method ("getInAppMessageAnimationFactory.()L" + package + "/IInAppMessageAnimationFactory;", (self, a) => self! ["customInAppMessageAnimationFactory"])
 					.Method ("getInAppMessageManagerListener.()L" + package + "/listeners/IInAppMessageManagerListener;", (self, a) => self! ["customInAppMessageManagerListener"])
 					.Method ("getInAppMessageViewWrapperFactory.()L" + package + "/IInAppMessageViewWrapperFactory;", (self, a) => self! ["customInAppMessageViewWrapperFactory"])
-					.Method ("getDefaultInAppMessageViewFactory.(" + (package == "com/garrinia/ui/inappmessage" ? "Lcom/garrinia/models/IInAppMessage;" : calvitiaMessage) + ")L" + package + "/IInAppMessageViewFactory;", (self, a) =>
-						self! ["defaultInAppMessageViewFactory"] ??= JavaVM.New (package + (package == "com/garrinia/ui/inappmessage" ? "/factories" : "") + "/DefaultInAppMessageViewFactory"));
-			// The default view factories make a plain view that holds the message.
-			foreach (var (package, message) in new [] { ("com/calvitia/ui/inappmessage", calvitiaMessage), ("com/garrinia/ui/inappmessage/factories", "Lcom/garrinia/models/IInAppMessage;") }) {
-				var views = JavaVM.Class (package + "/DefaultInAppMessageViewFactory");
-				views.Interfaces.Add (package.Replace ("/factories", "") + "/IInAppMessageViewFactory");
+					.Method ("getDefaultInAppMessageViewFactory.(" + message + ")L" + package + "/IInAppMessageViewFactory;", (self, a) =>
+						self! ["defaultInAppMessageViewFactory"] ??= JavaVM.New (defaultViews));
+				var views = JavaVM.Class (defaultViews);
+				views.Interfaces.Add (package + "/IInAppMessageViewFactory");
 				views.Method ("createInAppMessageView.(Landroid/app/Activity;" + message + ")Landroid/view/View;", (s, a) => {
 					var made = JavaVM.New ("android/view/View");
 					made ["inAppMessage"] = a [1];
