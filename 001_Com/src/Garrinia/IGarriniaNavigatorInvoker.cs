@@ -1,5 +1,5 @@
 /*
- * Invokers of the interfaces in RenreNex.AndroidBinding.cs: a C# caller reaches a Java implementation
+ * Invokers of the interfaces in IGarriniaNavigator.cs: a C# caller reaches a Java implementation
  * through the abstract JNI calls, and Java reaches a C# implementation through the Get...Handler
  * connector named in each member's Register attribute and its n_ callback.
  */

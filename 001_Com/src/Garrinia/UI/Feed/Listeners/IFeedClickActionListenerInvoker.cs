@@ -1,5 +1,5 @@
 /*
- * Invoker of IFeedClickActionListener in Jarstub.cs: a C# caller reaches a Java implementation
+ * Invoker of IFeedClickActionListener in GarriniaUIInterfaces.cs: a C# caller reaches a Java implementation
  * through the abstract JNI calls, and Java reaches a C# implementation through the Get...Handler
  * connector named in each member's Register attribute and its n_ callback.
  */
